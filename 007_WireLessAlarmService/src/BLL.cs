@@ -1,0 +1,169 @@
+namespace WireLessAlarmService
+{
+    using System;
+    using System.Data;
+
+    public class BLL
+    {
+        private DALSQL dal = new DALSQL();
+        private DALOleDb oledb = new DALOleDb();
+
+        public int AddAlarmInfo(string strClientCode, string strClientName, string strChannelType, decimal decCheatValue, string strTruckNumber, string strGuestName, string strRFID, string strIcCard, string strOperatorName, string datIcDateTime, string decTruckWeight, string strRemark, string strSMSInfo, string strSMSFlag)
+        {
+            return this.dal.AddAlarmInfo(Program.ConnType, strClientCode, strClientName, strChannelType, decCheatValue, strTruckNumber, strGuestName, strRFID, strIcCard, strOperatorName, datIcDateTime, decTruckWeight, strRemark, strSMSInfo, strSMSFlag);
+        }
+
+        public int AddSignalAddress(string strClientCode, string strClientName, string strAddress, DateTime datTime, string strBelong, string strRemark)
+        {
+            return this.dal.AddSignalAddress(Program.ConnType, strClientCode, strClientName, strAddress, datTime, strBelong, strRemark);
+        }
+
+        public int AddSwitchRecord(string strClientCode, string strClientName, DateTime datSwitchTime, string strCurrentState, string strRemark)
+        {
+            return this.dal.AddSwitchRecord(Program.ConnType, strClientCode, strClientName, datSwitchTime, strCurrentState, strRemark);
+        }
+
+        public int AddWeightChangeList(DateTime datWeightTime, decimal decWeightData)
+        {
+            return this.oledb.AddWeightChangeList(datWeightTime, decWeightData);
+        }
+
+        public string CreateCode(int ConnType, string ClientID)
+        {
+            string str;
+            string sql = DateTime.Now.ToString("yyMMdd");
+            string str3 = "";
+            string strSafeClientID = (ClientID ?? "").Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("_", "[_]");
+            if (this.dal.GetObject(ConnType, "select top 1 strCode from tbAlarm where strCode like '" + strSafeClientID + "%' order by strCode desc") == null)
+            {
+                str = "";
+            }
+            else
+            {
+                str = Convert.ToString(this.dal.GetObject(ConnType, "select top 1 strCode from tbAlarm where strCode like '" + strSafeClientID + "%' order by strCode desc"));
+            }
+            long num = 0L;
+            if (str == "")
+            {
+                num += 1;
+                str3 = ClientID + sql + num.ToString("000");
+            }
+            else if (str != "")
+            {
+                string str4 = str.Substring(6, 2);
+                string str5 = sql.Substring(4, 2);
+                if (str4 == str5)
+                {
+                    num = Convert.ToInt64(str.Substring(8, 3)) + 1L;
+                    str3 = ClientID + sql + num.ToString("000");
+                }
+                else
+                {
+                    num += 1;
+                    str3 = ClientID + sql + num.ToString("000");
+                }
+            }
+            return str3;
+        }
+
+        public int DeleteAlarmInfo(string strWhere)
+        {
+            return this.dal.DeleteAlarmInfo(strWhere);
+        }
+
+        public int DeleteShareDataBase(int ConnType, string strClientCode)
+        {
+            return this.dal.DeleteShareDataBase(ConnType, strClientCode);
+        }
+
+        public int DeleteSignalAddress(string strWhere)
+        {
+            return this.dal.DeleteSignalAddress(strWhere);
+        }
+
+        public int DeleteSwitchRecord(string strWhere)
+        {
+            return this.dal.DeleteSwitchRecord(strWhere);
+        }
+
+        public int DeleteWeightChangeList()
+        {
+            return this.oledb.DeleteWeightChangeList();
+        }
+
+        public int ExecuteSQL(int ConnType, string strSql)
+        {
+            return this.dal.ExecuteSQL(ConnType, strSql);
+        }
+
+        public string GeiDisplayFlag(int ConnType, string strDescribe)
+        {
+            return this.dal.GeiDisplayFlag(ConnType, strDescribe);
+        }
+
+        public System.Data.DataSet GetDataSet(int ConnType, string strSql)
+        {
+            return this.dal.GetDataSet(ConnType, strSql);
+        }
+
+        public bool IsConnectDatabase()
+        {
+            bool flag = false;
+            if (this.dal.IsConnectedClient() && this.dal.IsConnectedServer())
+            {
+                flag = true;
+            }
+            return flag;
+        }
+
+        public bool IsUnLocak(int ConnType, string strClientCode)
+        {
+            return this.dal.IsUnLocak(ConnType, strClientCode);
+        }
+
+        public System.Data.DataSet QueryAlarmInfo(string strWhere)
+        {
+            return this.dal.QueryAlarmInfo(strWhere);
+        }
+
+        public decimal QueryCheatValue()
+        {
+            return this.oledb.QueryCheatValue();
+        }
+
+        public System.Data.DataSet QuerySignalAddress(string strWhere)
+        {
+            return this.dal.QuerySignalAddress(strWhere);
+        }
+
+        public System.Data.DataSet QuerySwitchRecord(string strWhere)
+        {
+            return this.dal.QuerySwitchRecord(strWhere);
+        }
+
+        public string QuerySwitchRecordStatus(int ConnType, string strClientCode)
+        {
+            return this.dal.QuerySwitchRecordStatus(ConnType, strClientCode);
+        }
+
+        public int SaveShareDataBase(int ConnType, string strClientCode, string strChannelType, decimal decCheatValue, string strTruckNumber, string strGuestName, string strRFID, string strIcCard, string strOperatorName, string datIcDateTime, string decTruckWeight, int intCount)
+        {
+            return this.dal.SaveShareDataBase(ConnType, strClientCode, strChannelType, decCheatValue, strTruckNumber, strGuestName, strRFID, strIcCard, strOperatorName, datIcDateTime, decTruckWeight, intCount);
+        }
+
+        public int SaveSignalAddressCheatValue(int ConnType, string strClientCode, decimal decCheatValue)
+        {
+            return this.dal.SaveSignalAddressCheatValue(ConnType, strClientCode, decCheatValue);
+        }
+
+        public int SaveSignalAddressCount(int ConnType, string strClientCode, int intCount)
+        {
+            return this.dal.SaveSignalAddressCount(ConnType, strClientCode, intCount);
+        }
+
+        public int SaveSignalAddressType(int ConnType, string strClientCode, string strChannelType)
+        {
+            return this.dal.SaveSignalAddressType(ConnType, strClientCode, strChannelType);
+        }
+    }
+}
