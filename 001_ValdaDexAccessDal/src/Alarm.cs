@@ -5,7 +5,7 @@ using ValdaDex.IDAL;
 using ValdaDex.DBUtility;
 namespace ValdaDex.AccessDal
 {
-    public class Alarm
+    public class Alarm:IAlarm
     {
         public Alarm()
         { }

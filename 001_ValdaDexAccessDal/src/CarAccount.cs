@@ -125,7 +125,7 @@ namespace ValdaDex.AccessDal
 					new OleDbParameter("@RfidNo", OleDbType.VarChar,50),
 					new OleDbParameter("@CarTare", OleDbType.Decimal,9),
 					new OleDbParameter("@CarType", OleDbType.VarChar,50),
-					new OleDbParameter("@RegTime",OleDbType.DBDate),
+					new OleDbParameter("@RegTime",OleDbType.Date),
 					new OleDbParameter("@OpMan", OleDbType.VarChar,50),
 					new OleDbParameter("@str1", OleDbType.VarChar,50),
 					new OleDbParameter("@str2", OleDbType.VarChar,50),

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Text;
 using System.Data.OleDb;
+using ValdaDex.IDAL;
 using ValdaDex.DBUtility;
 using ValdaDex.Model;
 namespace ValdaDex.AccessDal
@@ -9,7 +10,7 @@ namespace ValdaDex.AccessDal
     /// <summary>
     /// 数据访问类:Contract
     /// </summary>
-    public class Contract
+    public class Contract:IContract
     {
         public Contract()
         { }
@@ -45,15 +46,15 @@ namespace ValdaDex.AccessDal
 					new OleDbParameter("@strGuestCode", OleDbType.VarChar,12),
 					new OleDbParameter("@GoodId", OleDbType.VarChar,4),
 					new OleDbParameter("@decPrice", OleDbType.Decimal,9),
-					new OleDbParameter("@datSTime", OleDbType.DBDate),
-					new OleDbParameter("@datETime", OleDbType.DBDate),
+					new OleDbParameter("@datSTime", OleDbType.Date),
+					new OleDbParameter("@datETime", OleDbType.Date),
 					new OleDbParameter("@decPreNum", OleDbType.Decimal,9),
 					new OleDbParameter("@decRemain", OleDbType.Decimal,9),
 					new OleDbParameter("@decPreMoney", OleDbType.Decimal,9),
 					new OleDbParameter("@decRemainMoney", OleDbType.Decimal,9),
 					new OleDbParameter("@strContractState", OleDbType.VarChar,2),
 					new OleDbParameter("@strUserName", OleDbType.VarChar,10),
-					new OleDbParameter("@datRegTime", OleDbType.DBDate),
+					new OleDbParameter("@datRegTime", OleDbType.Date),
 					new OleDbParameter("@strRemark", OleDbType.VarChar,200)};
             parameters[0].Value = model.strCode;
             parameters[1].Value = model.strType;

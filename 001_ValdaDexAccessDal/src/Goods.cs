@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Data;
+using ValdaDex.IDAL;
 using ValdaDex.DBUtility;
 using System.Data.OleDb;
 namespace ValdaDex.AccessDal
@@ -8,7 +9,7 @@ namespace ValdaDex.AccessDal
     /// <summary>
     /// 数据访问类:Goods
     /// </summary>
-    public class Goods
+    public class Goods:IGoods
     {
         #region  BasicMethod
 
@@ -67,7 +68,7 @@ namespace ValdaDex.AccessDal
 					new OleDbParameter("@GoodsCode", OleDbType.VarChar,15),
 					new OleDbParameter("@GoodOrder", OleDbType.VarChar,50),
 					new OleDbParameter("@Price", OleDbType.Decimal,8),
-					new OleDbParameter("@UpDateTime", OleDbType.DBDate),
+					new OleDbParameter("@UpDateTime", OleDbType.Date),
 					new OleDbParameter("@str1", OleDbType.VarChar,50),
 					new OleDbParameter("@str2", OleDbType.VarChar,50),
 					new OleDbParameter("@str3", OleDbType.VarChar,50)};
@@ -104,7 +105,7 @@ namespace ValdaDex.AccessDal
 					new OleDbParameter("@GoodsCode", OleDbType.VarChar,50),
 					new OleDbParameter("@GoodOrder", OleDbType.VarChar,50),
 					new OleDbParameter("@Price", OleDbType.Decimal,8),
-					new OleDbParameter("@UpDateTime", OleDbType.DBDate),
+					new OleDbParameter("@UpDateTime", OleDbType.Date),
 					new OleDbParameter("@str1", OleDbType.VarChar,50),
 					new OleDbParameter("@str2", OleDbType.VarChar,50),
 					new OleDbParameter("@str3", OleDbType.VarChar,50),

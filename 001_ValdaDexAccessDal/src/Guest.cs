@@ -9,7 +9,7 @@ namespace ValdaDex.AccessDal
 	/// <summary>
 	/// 数据访问类:Guest
 	/// </summary>
-	public class Guest
+	public class Guest:IGuest
 	{
 		public Guest()
 		{}
@@ -69,7 +69,7 @@ namespace ValdaDex.AccessDal
 					new OleDbParameter("@strGPhone", OleDbType.VarChar,15),
 					new OleDbParameter("@strLinkName", OleDbType.VarChar,10),
 					new OleDbParameter("@strUserName", OleDbType.VarChar,10),
-					new OleDbParameter("@datRegTime", OleDbType.DBDate),
+					new OleDbParameter("@datRegTime", OleDbType.Date),
 					new OleDbParameter("@strRemark", OleDbType.VarChar,200),
 					new OleDbParameter("@str1", OleDbType.VarChar,30),
 					new OleDbParameter("@str2", OleDbType.VarChar,30),
@@ -118,7 +118,7 @@ namespace ValdaDex.AccessDal
 					new OleDbParameter("@strGPhone", OleDbType.VarChar,15),
 					new OleDbParameter("@strLinkName", OleDbType.VarChar,10),
 					new OleDbParameter("@strUserName", OleDbType.VarChar,10),
-					new OleDbParameter("@datRegTime", OleDbType.DBDate),
+					new OleDbParameter("@datRegTime", OleDbType.Date),
 					new OleDbParameter("@strRemark", OleDbType.VarChar,200),
 					new OleDbParameter("@str1", OleDbType.VarChar,30),
 					new OleDbParameter("@str2", OleDbType.VarChar,30),

@@ -9,7 +9,7 @@ namespace ValdaDex.AccessDal
 	/// <summary>
 	/// 数据访问类:IcInfo
 	/// </summary>
-	public class IcInfo
+	public class IcInfo:IIcInfo
 	{
 		public IcInfo()
 		{}
@@ -46,10 +46,10 @@ namespace ValdaDex.AccessDal
 					new OleDbParameter("@strCyNum", OleDbType.VarChar,10),
 					new OleDbParameter("@strGuset", OleDbType.VarChar,10),
 					new OleDbParameter("@strState", OleDbType.VarChar,10),
-					new OleDbParameter("@datSendTime", OleDbType.DBDate),
-					new OleDbParameter("@datRecycleTime", OleDbType.DBDate),
+					new OleDbParameter("@datSendTime", OleDbType.Date),
+					new OleDbParameter("@datRecycleTime", OleDbType.Date),
 					new OleDbParameter("@strUserName", OleDbType.VarChar,10),
-					new OleDbParameter("@datRegTime", OleDbType.DBDate),
+					new OleDbParameter("@datRegTime", OleDbType.Date),
 					new OleDbParameter("@strRemark", OleDbType.VarChar,200),
 					new OleDbParameter("@strStr1", OleDbType.VarChar,30),
 					new OleDbParameter("@strStr2", OleDbType.VarChar,30),
@@ -92,10 +92,10 @@ namespace ValdaDex.AccessDal
 					new OleDbParameter("@strCyNum", OleDbType.VarChar,10),
 					new OleDbParameter("@strGuset", OleDbType.VarChar,10),
 					new OleDbParameter("@strState", OleDbType.VarChar,10),
-					new OleDbParameter("@datSendTime", OleDbType.DBDate),
-					new OleDbParameter("@datRecycleTime", OleDbType.DBDate),
+					new OleDbParameter("@datSendTime", OleDbType.Date),
+					new OleDbParameter("@datRecycleTime", OleDbType.Date),
 					new OleDbParameter("@strUserName", OleDbType.VarChar,10),
-					new OleDbParameter("@datRegTime", OleDbType.DBDate),
+					new OleDbParameter("@datRegTime", OleDbType.Date),
 					new OleDbParameter("@strRemark", OleDbType.VarChar,200),
 					new OleDbParameter("@strStr1", OleDbType.VarChar,30),
 					new OleDbParameter("@strStr2", OleDbType.VarChar,30),

@@ -9,7 +9,7 @@ namespace ValdaDex.AccessDal
 	/// <summary>
 	/// 数据访问类:OperationLog
 	/// </summary>
-	public class OperationLog
+	public class OperationLog:IOperationLog
 	{
 		public OperationLog()
 		{}
@@ -71,7 +71,7 @@ namespace ValdaDex.AccessDal
 					new OleDbParameter("@OperatorName", OleDbType.VarChar,50),
 					new OleDbParameter("@WeightRoomName", OleDbType.VarChar,50),
 					new OleDbParameter("@DetailsOperate", OleDbType.VarChar),
-					new OleDbParameter("@OperationTime", OleDbType.DBDate),
+					new OleDbParameter("@OperationTime", OleDbType.Date),
 					new OleDbParameter("@OperationLogStatus", OleDbType.VarChar,4),
 					new OleDbParameter("@ReservedField1", OleDbType.VarChar,50),
 					new OleDbParameter("@ReservedField2", OleDbType.VarChar,50),
@@ -86,7 +86,7 @@ namespace ValdaDex.AccessDal
 			parameters[7].Value = model.ReservedField2;
 			parameters[8].Value = model.ReservedField3;
 
-			object obj = DbHelperOleDb.GetSingle(strSql.ToString(),parameters);
+			object obj = DbHelperOleDb.ExecuteSql(strSql.ToString(), parameters);
 			if (obj == null)
 			{
 				return 0;
@@ -116,7 +116,7 @@ namespace ValdaDex.AccessDal
 					new OleDbParameter("@OperatorName", OleDbType.VarChar,50),
 					new OleDbParameter("@WeightRoomName", OleDbType.VarChar,50),
 					new OleDbParameter("@DetailsOperate", OleDbType.VarChar),
-					new OleDbParameter("@OperationTime", OleDbType.DBTime),
+					new OleDbParameter("@OperationTime", OleDbType.Date),
 					new OleDbParameter("@OperationLogStatus", OleDbType.Integer,4),
 					new OleDbParameter("@ReservedField1", OleDbType.VarChar,50),
 					new OleDbParameter("@ReservedField2", OleDbType.VarChar,50),

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Text;
 using System.Data.OleDb;
+using ValdaDex.IDAL;
 using ValdaDex.DBUtility;
 using ValdaDex.Model;
 namespace ValdaDex.AccessDal
@@ -9,7 +10,7 @@ namespace ValdaDex.AccessDal
     /// <summary>
     /// 数据访问类:ReceiveUnit
     /// </summary>
-    public class ReceiveUnit
+    public class ReceiveUnit:IReceiveUnit
     {
         public ReceiveUnit()
         { }

@@ -9,7 +9,7 @@ namespace ValdaDex.AccessDal
     /// <summary>
     /// 数据库操作类
     /// </summary>
-    public class Standard
+    public class Standard:IStandard
     {
         public Standard()
         { }

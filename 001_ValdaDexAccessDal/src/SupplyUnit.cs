@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Data;
+using ValdaDex.IDAL;
 using ValdaDex.DBUtility;
 using System.Data.OleDb;
 namespace ValdaDex.AccessDal
@@ -8,7 +9,7 @@ namespace ValdaDex.AccessDal
     /// <summary>
     /// 数据访问类:SupplyUnit
     /// </summary>
-    public class SupplyUnit
+    public class SupplyUnit:ISupplyUnit
     {
         #region  BasicMethod
 

@@ -2,13 +2,14 @@ using System;
 using System.Data;
 using System.Text;
 using System.Data.OleDb;
+using ValdaDex.IDAL;
 using ValdaDex.DBUtility;
 namespace ValdaDex.AccessDal
 {
 	/// <summary>
 	/// 数据访问类:Transport
 	/// </summary>
-	public class Transport
+	public class Transport:ITransport
 	{
 		public Transport()
 		{}
@@ -47,15 +48,14 @@ namespace ValdaDex.AccessDal
 			strSql.Append("TransportName,TransportCode,str1,str2,str3,str4,str5)");
 			strSql.Append(" values (");
             strSql.Append("@TransportName,@TransportCode,@str1,@str2,@str3,@str4,@str5)");
-            strSql.Append(";select @@IDENTITY");
 			OleDbParameter[] parameters = {
-					new OleDbParameter("@TransportName", OleDbType.VarChar,1),
-                    new OleDbParameter("@TransportCode", OleDbType.VarChar,1),
-					new OleDbParameter("@Str1", OleDbType.VarChar,1),
-					new OleDbParameter("@Str2", OleDbType.VarChar,1),
-					new OleDbParameter("@Str3", OleDbType.VarChar,1),
-					new OleDbParameter("@Str4", OleDbType.VarChar,1),
-					new OleDbParameter("@Str5", OleDbType.VarChar,1)};
+					new OleDbParameter("@TransportName", OleDbType.VarChar,50),
+                    new OleDbParameter("@TransportCode", OleDbType.VarChar,50),
+					new OleDbParameter("@Str1", OleDbType.VarChar,50),
+					new OleDbParameter("@Str2", OleDbType.VarChar,50),
+					new OleDbParameter("@Str3", OleDbType.VarChar,50),
+					new OleDbParameter("@Str4", OleDbType.VarChar,50),
+					new OleDbParameter("@Str5", OleDbType.VarChar,50)};
 			parameters[0].Value = model.TransportName;
 			parameters[1].Value = model.TransportCode;
 			parameters[2].Value = model.Str1;
@@ -64,7 +64,8 @@ namespace ValdaDex.AccessDal
 			parameters[5].Value = model.Str4;
 			parameters[6].Value = model.Str5;
 
-            object obj = DbHelperOleDb.GetSingle(strSql.ToString(), parameters);
+            DbHelperOleDb.ExecuteSql(strSql.ToString(), parameters);
+            object obj = DbHelperOleDb.GetSingle("select max(TransportID) from Transport");
             if (obj == null)
             {
                 return 1;
@@ -90,13 +91,13 @@ namespace ValdaDex.AccessDal
 			strSql.Append("str5=@str5");
 			strSql.Append(" where TransportID=@TransportID ");
 			OleDbParameter[] parameters = {
-					new OleDbParameter("@TransportName", OleDbType.VarChar,1),
-                    new OleDbParameter("@TransportCode", OleDbType.VarChar,1),
-					new OleDbParameter("@Str1", OleDbType.VarChar,1),
-					new OleDbParameter("@Str2", OleDbType.VarChar,1),
-					new OleDbParameter("@Str3", OleDbType.VarChar,1),
-					new OleDbParameter("@Str4", OleDbType.VarChar,1),
-					new OleDbParameter("@Str5", OleDbType.VarChar,1),
+					new OleDbParameter("@TransportName", OleDbType.VarChar,50),
+                    new OleDbParameter("@TransportCode", OleDbType.VarChar,50),
+					new OleDbParameter("@Str1", OleDbType.VarChar,50),
+					new OleDbParameter("@Str2", OleDbType.VarChar,50),
+					new OleDbParameter("@Str3", OleDbType.VarChar,50),
+					new OleDbParameter("@Str4", OleDbType.VarChar,50),
+					new OleDbParameter("@Str5", OleDbType.VarChar,50),
 					new OleDbParameter("@TransportID", OleDbType.Integer,4)};
 			parameters[0].Value = model.TransportName;
 			parameters[1].Value = model.TransportCode;

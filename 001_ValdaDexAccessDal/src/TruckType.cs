@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Data;
+using ValdaDex.IDAL;
 using ValdaDex.DBUtility;
 using System.Data.OleDb;
 namespace ValdaDex.AccessDal
@@ -8,7 +9,7 @@ namespace ValdaDex.AccessDal
     /// <summary>
     /// 数据访问类:TruckType
     /// </summary>
-    public class TruckType
+    public class TruckType:ITruckType
     {
         public string GetLastSn()
         {
@@ -58,7 +59,7 @@ namespace ValdaDex.AccessDal
 					new OleDbParameter("@strName", OleDbType.VarChar,30),
 					new OleDbParameter("@decMaxWet", OleDbType.Decimal,9),
 					new OleDbParameter("@decMinWet", OleDbType.Decimal,9),
-					new OleDbParameter("@datRegTime", OleDbType.DBDate),
+					new OleDbParameter("@datRegTime", OleDbType.Date),
 					new OleDbParameter("@strUserName", OleDbType.VarChar,10),
 					new OleDbParameter("@strRemark", OleDbType.VarChar,100)};
             parameters[0].Value = model.strCode;
@@ -89,7 +90,7 @@ namespace ValdaDex.AccessDal
 					new OleDbParameter("@strName", OleDbType.VarChar,30),
 					new OleDbParameter("@decMaxWet", OleDbType.Decimal,9),
 					new OleDbParameter("@decMinWet", OleDbType.Decimal,9),
-					new OleDbParameter("@datRegTime", OleDbType.DBDate),
+					new OleDbParameter("@datRegTime", OleDbType.Date),
 					new OleDbParameter("@strUserName", OleDbType.VarChar,10),
 					new OleDbParameter("@strRemark", OleDbType.VarChar,100),
 					new OleDbParameter("@strCode", OleDbType.VarChar,4)};

@@ -81,7 +81,7 @@ namespace ValdaDex.AccessDal
 			parameters[5].Value = model.Str2;
 			parameters[6].Value = model.Str3;
 
-            object obj = DbHelperOleDb.GetSingle(strSql.ToString(), parameters);
+            object obj = DbHelperOleDb.ExecuteSql(strSql.ToString(), parameters);
             if (obj == null)
             {
                 return 1;

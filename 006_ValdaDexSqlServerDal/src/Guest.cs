@@ -226,7 +226,7 @@ namespace ValdaDex.SqlServerDal
 			{
 				strSql.Append(" top "+Top.ToString());
 			}
-            strSql.Append(" strGuestCode as ,strGuestName,strGuestType,strHelpCode,strAddress,strGPhone,strLinkName,strUserName,datRegTime,strRemark,str1,str2,str3 ");
+            strSql.Append(" strGuestCode,strGuestName,strGuestType,strHelpCode,strAddress,strGPhone,strLinkName,strUserName,datRegTime,strRemark,str1,str2,str3 ");
 			strSql.Append(" FROM tbGuest ");
 			if(strWhere.Trim()!="")
 			{

@@ -81,7 +81,7 @@ namespace ValdaDex.SqlServerDal
 			parameters[7].Value = model.ReservedField2;
 			parameters[8].Value = model.ReservedField3;
 
-			object obj = DbHelperSQL.GetSingle(strSql.ToString(),parameters);
+			object obj = DbHelperSQL.ExecuteSql(strSql.ToString(), parameters);
             if (obj == null)
             {
                 return 0;

@@ -80,7 +80,7 @@ namespace ValdaDex.SqlServerDal
 			parameters[5].Value = model.Str2;
 			parameters[6].Value = model.Str3;
 
-			object obj = DbHelperSQL.GetSingle(strSql.ToString(),parameters);
+			object obj = DbHelperSQL.ExecuteSql(strSql.ToString(), parameters);
 			if (obj == null)
 			{
 				return 1;
