@@ -3,4 +3,5 @@
 set -euo pipefail
 export DEBIAN_FRONTEND=noninteractive
 apt-get update -qq
-apt-get install -y -qq mono-devel libmono-sqlite4.0-cil xvfb xauth fonts-wqy-zenhei >/dev/null
+apt-get install -y -qq mono-devel libmono-sqlite4.0-cil xvfb xauth fonts-wqy-zenhei socat gcc libc6-dev \
+  cups printer-driver-cups-pdf >/dev/null

@@ -45,6 +45,8 @@ namespace ValdaDex
             this.tsmGoods = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmTruckType = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmGuest = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmSupplyUnit = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmReceiveUnit = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmIcMgr = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
             this.tsmOperateLog = new System.Windows.Forms.ToolStripMenuItem();
@@ -239,6 +241,8 @@ namespace ValdaDex
             this.tsmGoods,
             this.tsmTruckType,
             this.tsmGuest,
+            this.tsmSupplyUnit,
+            this.tsmReceiveUnit,
             this.tsmIcMgr,
             this.toolStripSeparator5,
             this.tsmOperateLog,
@@ -290,6 +294,20 @@ namespace ValdaDex
             this.tsmGuest.Size = new System.Drawing.Size(118, 22);
             this.tsmGuest.Text = "客户信息";
             this.tsmGuest.Click += new System.EventHandler(this.tsmGuest_Click);
+            // 
+            // tsmSupplyUnit
+            // 
+            this.tsmSupplyUnit.Name = "tsmSupplyUnit";
+            this.tsmSupplyUnit.Size = new System.Drawing.Size(118, 22);
+            this.tsmSupplyUnit.Text = "添加供货单位";
+            this.tsmSupplyUnit.Click += new System.EventHandler(this.tsmSupplyUnit_Click);
+            // 
+            // tsmReceiveUnit
+            // 
+            this.tsmReceiveUnit.Name = "tsmReceiveUnit";
+            this.tsmReceiveUnit.Size = new System.Drawing.Size(118, 22);
+            this.tsmReceiveUnit.Text = "添加收货单位";
+            this.tsmReceiveUnit.Click += new System.EventHandler(this.tsmReceiveUnit_Click);
             // 
             // tsmIcMgr
             // 
@@ -942,6 +960,8 @@ namespace ValdaDex
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel5;
         private System.Windows.Forms.StatusStrip status;
         private System.Windows.Forms.ToolStripMenuItem tsmGuest;
+        private System.Windows.Forms.ToolStripMenuItem tsmSupplyUnit;
+        private System.Windows.Forms.ToolStripMenuItem tsmReceiveUnit;
         private System.Windows.Forms.ToolStripMenuItem tsmIcMgr;
         private System.Windows.Forms.ToolStripMenuItem tsmWireAlarm;
         private System.Windows.Forms.ToolStripMenuItem tsmContract;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using fenrono.CZGL.Library;
-using fenrono.CZGL.Bll;
 
 using ValdaDex;
 
@@ -379,6 +378,34 @@ namespace ValdaDex
             child.Show();
         }
 
+        private void tsmSupplyUnit_Click(object sender, EventArgs e)
+        {
+            Form child = new frmAddSupplyUnit();
+
+            for (int i = 0; i < this.MdiChildren.Length; i++)
+            {
+                Form frmClosing = this.MdiChildren[i];
+                frmClosing.Close();
+            }
+            child.MdiParent = this;
+            child.WindowState = FormWindowState.Normal;
+            child.Show();
+        }
+
+        private void tsmReceiveUnit_Click(object sender, EventArgs e)
+        {
+            Form child = new frmAddReceiveUnit();
+
+            for (int i = 0; i < this.MdiChildren.Length; i++)
+            {
+                Form frmClosing = this.MdiChildren[i];
+                frmClosing.Close();
+            }
+            child.MdiParent = this;
+            child.WindowState = FormWindowState.Normal;
+            child.Show();
+        }
+
         private void tsmIcMgr_Click(object sender, EventArgs e)
         {
             Form child = new frmIcMgr();
@@ -622,8 +649,8 @@ namespace ValdaDex
 
         private void tsmHelp_Click(object sender, EventArgs e)
         {
-          // Help.chm is expected in the startup folder.
-          Process.Start(Application.StartupPath + "\\Help.chm");
+          // Help.chm is expected in the startup folder; it is opened with the HTML Help viewer.
+          Process.Start("hh.exe", Application.StartupPath + "\\Help.chm");
         }
 
         private void tsmVersion_Click(object sender, EventArgs e)

@@ -19,12 +19,12 @@ namespace ValdaDex
             if (strPicType == "Alarm")
             {
                 strAlarmCode = strPicCode;
-                strAlarmPath = ini.ReadString("GjyParaSet", "AlarmPicPath") + "\\";
+                strAlarmPath = ini.ReadString("GjyParaSet", "AlarmPicPath") + Path.DirectorySeparatorChar;
             }
             else
             {
                 strCode = strPicCode;
-                strPicPath = ini.ReadString("VideoSet", "PicturePath") + "\\";
+                strPicPath = ini.ReadString("VideoSet", "PicturePath") + Path.DirectorySeparatorChar;
             }
         }
 
@@ -68,12 +68,12 @@ namespace ValdaDex
                 }
                 else
                 {
-                    pBHead1.Load(Application.StartupPath + @"\Pictures\NoPic.JPEG");
+                    pBHead1.Load(Path.Combine(Application.StartupPath, "Pictures", "NoPic.JPEG"));
                 }
             }
             catch
             {
-                pBHead1.Load(Application.StartupPath + @"\Pictures\NoPic.JPEG");
+                pBHead1.Load(Path.Combine(Application.StartupPath, "Pictures", "NoPic.JPEG"));
             }
             try
             {
@@ -83,13 +83,13 @@ namespace ValdaDex
                 }
                 else
                 {
-                    pBBack1.Load(Application.StartupPath + @"\Pictures\NoPic.JPEG");
+                    pBBack1.Load(Path.Combine(Application.StartupPath, "Pictures", "NoPic.JPEG"));
                 }
 
             }
             catch
             {
-                pBBack1.Load(Application.StartupPath + @"\Pictures\NoPic.JPEG");
+                pBBack1.Load(Path.Combine(Application.StartupPath, "Pictures", "NoPic.JPEG"));
             }
             try
             {
@@ -99,12 +99,12 @@ namespace ValdaDex
                 }
                 else
                 {
-                    pBHead2.Load(Application.StartupPath + @"\Pictures\NoPic.JPEG");
+                    pBHead2.Load(Path.Combine(Application.StartupPath, "Pictures", "NoPic.JPEG"));
                 }
             }
             catch
             {
-                pBHead2.Load(Application.StartupPath + @"\Pictures\NoPic.JPEG");
+                pBHead2.Load(Path.Combine(Application.StartupPath, "Pictures", "NoPic.JPEG"));
             }
             try
             {
@@ -114,12 +114,12 @@ namespace ValdaDex
                 }
                 else
                 {
-                    pBBack2.Load(Application.StartupPath + @"\Pictures\NoPic.JPEG");
+                    pBBack2.Load(Path.Combine(Application.StartupPath, "Pictures", "NoPic.JPEG"));
                 }
             }
             catch
             {
-                pBBack2.Load(Application.StartupPath + @"\Pictures\NoPic.JPEG");
+                pBBack2.Load(Path.Combine(Application.StartupPath, "Pictures", "NoPic.JPEG"));
             }
         }
 
@@ -136,12 +136,12 @@ namespace ValdaDex
                 }
                 else
                 {
-                    pBHead1.Load(Application.StartupPath + @"\Pictures\NoPic.JPEG");
+                    pBHead1.Load(Path.Combine(Application.StartupPath, "Pictures", "NoPic.JPEG"));
                 }
             }
             catch
             {
-                pBHead1.Load(Application.StartupPath + @"\Pictures\NoPic.JPEG");
+                pBHead1.Load(Path.Combine(Application.StartupPath, "Pictures", "NoPic.JPEG"));
             }
             try
             {
@@ -151,13 +151,13 @@ namespace ValdaDex
                 }
                 else
                 {
-                    pBBack1.Load(Application.StartupPath + @"\Pictures\NoPic.JPEG");
+                    pBBack1.Load(Path.Combine(Application.StartupPath, "Pictures", "NoPic.JPEG"));
                 }
 
             }
             catch
             {
-                pBBack1.Load(Application.StartupPath + @"\Pictures\NoPic.JPEG");
+                pBBack1.Load(Path.Combine(Application.StartupPath, "Pictures", "NoPic.JPEG"));
             }
             try
             {
@@ -167,12 +167,12 @@ namespace ValdaDex
                 }
                 else
                 {
-                    pBHead2.Load(Application.StartupPath + @"\Pictures\NoPic.JPEG");
+                    pBHead2.Load(Path.Combine(Application.StartupPath, "Pictures", "NoPic.JPEG"));
                 }
             }
             catch
             {
-                pBHead2.Load(Application.StartupPath + @"\Pictures\NoPic.JPEG");
+                pBHead2.Load(Path.Combine(Application.StartupPath, "Pictures", "NoPic.JPEG"));
             }
             try
             {
@@ -182,12 +182,12 @@ namespace ValdaDex
                 }
                 else
                 {
-                    pBBack2.Load(Application.StartupPath + @"\Pictures\NoPic.JPEG");
+                    pBBack2.Load(Path.Combine(Application.StartupPath, "Pictures", "NoPic.JPEG"));
                 }
             }
             catch
             {
-                pBBack2.Load(Application.StartupPath + @"\Pictures\NoPic.JPEG");
+                pBBack2.Load(Path.Combine(Application.StartupPath, "Pictures", "NoPic.JPEG"));
             }
         }
 

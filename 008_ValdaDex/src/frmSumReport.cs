@@ -33,11 +33,9 @@ namespace ValdaDex
             strSql1.Append(" FROM Standard ");
             strSql1.Append(" where " + strSumSql);
 
-            SqlConnection conn = new SqlConnection(strConn);
-            SqlDataAdapter sda = new SqlDataAdapter(strSql1.ToString(), conn);
+            //称重记录都在Access库中
             ds = new CYDZDataSet();
-            conn.Open();
-            sda.Fill(ds.Tables[0]);
+            ds.Tables[0].Load(DBUtility.DbHelperOleDb.Query(strSql1.ToString()).Tables[0].CreateDataReader());
 
             //获取参数
             ini = new OperateIni(Application.StartupPath + @"\Systems.dll");

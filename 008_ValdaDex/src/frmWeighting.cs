@@ -158,16 +158,16 @@ namespace ValdaDex
                 strIsUseVideo = ini.ReadString("VideoSet", "IsUse");
                 intHeadChannel = int.Parse(ini.ReadString("VideoSet", "HeadChannel"));
                 intBackChannel = int.Parse(ini.ReadString("VideoSet", "BackChannel"));
-                strPicPath = ini.ReadString("VideoSet", "PicturePath") + "\\";
-                strAlarmPicPath = ini.ReadString("GjyParaSet", "AlarmPicPath") + "\\";
+                strPicPath = ini.ReadString("VideoSet", "PicturePath") + Path.DirectorySeparatorChar;
+                strAlarmPicPath = ini.ReadString("GjyParaSet", "AlarmPicPath") + Path.DirectorySeparatorChar;
             }
             catch
             {
                 strIsUseVideo = "0";
                 intHeadChannel = 0;
                 intBackChannel = 1;
-                strPicPath = System.Windows.Forms.Application.StartupPath + "\\Pictures\\";
-                strAlarmPicPath = System.Windows.Forms.Application.StartupPath + "\\AlarmPic\\";
+                strPicPath = Path.Combine(System.Windows.Forms.Application.StartupPath, "Pictures") + Path.DirectorySeparatorChar;
+                strAlarmPicPath = Path.Combine(System.Windows.Forms.Application.StartupPath, "AlarmPic") + Path.DirectorySeparatorChar;
             }
             // Built even when video is off, because btnSave always calls SavePicture on it.
             vc4000 = new DotNet.Common.Video.VC4000(intHeadChannel, intBackChannel, strPicPath);
@@ -426,8 +426,8 @@ namespace ValdaDex
             cmbContractCode.Items.Clear();
             chkIsContract.Checked = false;
             //初始化监控图片
-            picHead.Load(Application.StartupPath + "\\Pictures\\NoPic.JPEG");
-            picBack.Load(Application.StartupPath + "\\Pictures\\NoPic.JPEG");
+            picHead.Load(Path.Combine(Application.StartupPath, "Pictures", "NoPic.JPEG"));
+            picBack.Load(Path.Combine(Application.StartupPath, "Pictures", "NoPic.JPEG"));
         }
         #endregion
         #region//过磅数据保存和显示
@@ -1537,7 +1537,7 @@ namespace ValdaDex
                 }
                 else
                 {
-                    picHead.Load(Application.StartupPath + "\\Pictures\\NoPic.JPEG");
+                    picHead.Load(Path.Combine(Application.StartupPath, "Pictures", "NoPic.JPEG"));
                 }
                 if (File.Exists(strPicPath + txtSerialNumber.Text.Trim() + "2.JPEG"))
                 {
@@ -1545,7 +1545,7 @@ namespace ValdaDex
                 }
                 else
                 {
-                    picBack.Load(Application.StartupPath + "\\Pictures\\NoPic.JPEG");
+                    picBack.Load(Path.Combine(Application.StartupPath, "Pictures", "NoPic.JPEG"));
                 }
                 #endregion
             }
@@ -1701,7 +1701,7 @@ namespace ValdaDex
                     }
                     else
                     {
-                        picHead.Load(Application.StartupPath + "\\Pictures\\NoPic.JPEG");
+                        picHead.Load(Path.Combine(Application.StartupPath, "Pictures", "NoPic.JPEG"));
                     }
                     if (File.Exists(strPicPath + txtSerialNumber.Text.Trim() + "2.JPEG"))
                     {
@@ -1709,7 +1709,7 @@ namespace ValdaDex
                     }
                     else
                     {
-                        picBack.Load(Application.StartupPath + "\\Pictures\\NoPic.JPEG");
+                        picBack.Load(Path.Combine(Application.StartupPath, "Pictures", "NoPic.JPEG"));
                     }
                     #endregion
                 }
