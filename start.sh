@@ -8,6 +8,7 @@ out=$root/008_ValdaDex/bin/Debug/net48
 dir=$out; [ "$prog" = ScaleService ] && dir=$out/DataServices
 export MONO_IOMAP=all LANG=zh_CN.UTF-8 PATH="$root/stubs/bin:$PATH"
 export LD_PRELOAD="$root/stubs/kernel32/bin/libkernel32.so $root/stubs/serialport/bin/libtiocm.so"
+export LD_LIBRARY_PATH="$root/stubs/user32/bin${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}"
 bash "$root/stubs/printer/setup.sh" >/dev/null 2>&1 || echo "打印机替身未能启动（需 root 与 cups）" >&2
 cd "$dir"
 if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a -s "-screen 0 1280x1024x24" mono "$prog.exe"; fi

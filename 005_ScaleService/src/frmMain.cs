@@ -61,7 +61,7 @@ namespace ScaleService
 		//声明串口通讯对象
 		SerialComm.SerialComm getMSComm = null;
 		//声明共享内存
-		SharedMemory sharedMemory = null;
+		ValdaDex.ZmSharedMemory sharedMemory = null;
 		//声明操作系统是否关机
 		//解决关机过程中无法关闭串口的BUG
 		private bool isOsShutDown = false;
@@ -77,7 +77,7 @@ namespace ScaleService
 			InitializeComponent();
 
 			//实例化共享内存
-			sharedMemory = new SharedMemory();
+			sharedMemory = new ValdaDex.ZmSharedMemory();
 		}
 
 		#region 窗体载入事件
@@ -344,7 +344,7 @@ namespace ScaleService
 				}
 				catch
 				{
-					this.ledWeightData.Text = "0.000";
+					this.ledWeightData.LEDText = "0.000";
 					this.WeightData = this.ledWeightData.LEDText.Trim();
 					this.lblScaleState.ForeColor = Color.Red;
 

@@ -1,5 +1,5 @@
 using System;
-using DotNet.Common.DBUtility;
+using ValdaDex.DBUtility;
 using System.Data.OleDb;
 using System.Windows.Forms;
 

@@ -46,6 +46,12 @@ namespace WireLessAlarmService
             return strValue.Replace("'", "''");
         }
 
+        //条件文本：空则不加 WHERE
+        private static string Where(string strWhere)
+        {
+            return string.IsNullOrEmpty(strWhere) ? "" : " WHERE " + strWhere;
+        }
+
 
         #region 数据库返回查询
         //获得数据集
@@ -562,8 +568,7 @@ namespace WireLessAlarmService
         /// </summary>
         public DataSet QuerySignalAddress(string strWhere)
         {
-            DataSet ds = null;
-
+            DataSet ds = GetDataSet(Program.ConnType, "SELECT * FROM tbSignalAddress" + Where(strWhere));
             return ds;
         }
 
@@ -572,8 +577,7 @@ namespace WireLessAlarmService
         /// </summary>
         public int DeleteSignalAddress(string strWhere)
         {
-            int intReturn = 0;
-
+            int intReturn = ExecuteSQL(Program.ConnType, "DELETE FROM tbSignalAddress" + Where(strWhere));
             return intReturn;
         }
         #endregion
@@ -623,8 +627,7 @@ namespace WireLessAlarmService
         /// </summary>
         public DataSet QuerySwitchRecord(string strWhere)
         {
-            DataSet ds = null;
-
+            DataSet ds = GetDataSet(Program.ConnType, "SELECT * FROM tbSwitchRecord" + Where(strWhere));
             return ds;
         }
 
@@ -633,8 +636,7 @@ namespace WireLessAlarmService
         /// </summary>
         public int DeleteSwitchRecord(string strWhere)
         {
-            int intReturn = 0;
-
+            int intReturn = ExecuteSQL(Program.ConnType, "DELETE FROM tbSwitchRecord" + Where(strWhere));
             return intReturn;
         }
 
@@ -698,10 +700,9 @@ namespace WireLessAlarmService
             string awID = AutoCreateAlarmInfoCode(ConnType, strClientCode);
             if (ConnType == 0)
             {
-                // The client insert puts strClientName before strClientCode. The status is fixed
-                // as '已核查', the time is the current local time, the side flag is '0' and the SMS
-                // flag is '0'.
-                string strSql = "INSERT INTO tbAlarmInfo VALUES('" + SqlText(awID) + "','" + SqlText(strClientName) + "','" + SqlText(strClientCode) + "','已核查','" + SqlText(strChannelType) + "','" + decCheatValue + "','" + DateTime.Now + "','" + SqlText(strTruckNumber) + "','";
+                // The status is fixed as '已核查', the time is the current local time, the side
+                // flag is '0' and the SMS flag is '0'.
+                string strSql = "INSERT INTO tbAlarmInfo VALUES('" + SqlText(awID) + "','" + SqlText(strClientCode) + "','" + SqlText(strClientName) + "','已核查','" + SqlText(strChannelType) + "','" + decCheatValue + "','" + DateTime.Now + "','" + SqlText(strTruckNumber) + "','";
                 strSql += SqlText(strGuestName) + "','" + SqlText(strRFID) + "','" + SqlText(strIcCard) + "','" + SqlText(strOperatorName) + "','" + SqlText(datIcDateTime) + "','" + SqlText(decTruckWeight) + "','0','" + SqlText(strRemark) + "','" + SqlText(strSMSInfo) + "','0','','','')";
                 try
                 {
@@ -735,8 +736,7 @@ namespace WireLessAlarmService
         /// </summary>
         public DataSet QueryAlarmInfo(string strWhere)
         {
-            DataSet ds = null;
-
+            DataSet ds = GetDataSet(Program.ConnType, "SELECT * FROM tbAlarmInfo" + Where(strWhere));
             return ds;
         }
 
@@ -745,8 +745,7 @@ namespace WireLessAlarmService
         /// </summary>
         public int DeleteAlarmInfo(string strWhere)
         {
-            int intReturn = 0;
-
+            int intReturn = ExecuteSQL(Program.ConnType, "DELETE FROM tbAlarmInfo" + Where(strWhere));
             return intReturn;
         }
         #endregion

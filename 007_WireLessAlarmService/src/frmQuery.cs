@@ -37,6 +37,14 @@ namespace WireLessAlarmService
             commCode = new CommCode();
             bll = new BLL();
 		}
+
+        /// <summary>
+        /// 打开时显示第 intTabIndex 页（0 告警信息，1 开关机记录，2 遥控信号）
+        /// </summary>
+        public frmQuery(int intTabIndex) : this()
+        {
+            tabControl.SelectedTabIndex = intTabIndex;
+        }
 		#endregion
 
 		#region 界面加载
@@ -124,11 +132,11 @@ namespace WireLessAlarmService
             // to the unfiltered query.
             if (cmbAlarmInfo.Text == "作弊信号")
             {
-                strSql = "SELECT * FROM tbAlarmInfo WHERE datCheckTime BETWEEN '" + dtpAlarm_Start.Value.Date + "' AND '" + dtpAlarm_Stop.Value + "' AND ChannelType='作弊信号' ORDER BY strCode DESC";
+                strSql = "SELECT * FROM tbAlarmInfo WHERE datCheckTime BETWEEN '" + dtpAlarm_Start.Value.Date + "' AND '" + dtpAlarm_Stop.Value + "' AND strChannelType='作弊信号' ORDER BY strCode DESC";
             }
             else if (cmbAlarmInfo.Text == "干扰信号")
             {
-                strSql = "SELECT * FROM tbAlarmInfo WHERE datCheckTime BETWEEN '" + dtpAlarm_Start.Value.Date + "' AND '" + dtpAlarm_Stop.Value + "' AND ChannelType='干扰信号' ORDER BY strCode DESC";
+                strSql = "SELECT * FROM tbAlarmInfo WHERE datCheckTime BETWEEN '" + dtpAlarm_Start.Value.Date + "' AND '" + dtpAlarm_Stop.Value + "' AND strChannelType='干扰信号' ORDER BY strCode DESC";
             }
             else
             {

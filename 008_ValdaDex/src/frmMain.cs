@@ -89,7 +89,7 @@ namespace ValdaDex
 
                     p.Kill();//结束所有提示灯模块进程
                 }
-                Process.Start(Application.StartupPath+"\\WireLessAlarm.exe");//进程开启提示灯模块
+                Process.Start(System.IO.Path.Combine(Application.StartupPath, "WireLessAlarm.exe"));//进程开启提示灯模块
                 // The label starts as stopped and becomes running only if a WireLessAlarm process
                 // is found at this moment, just after the start call.
                 toolStripStatusLabel7.Text = "已停止";
@@ -140,7 +140,7 @@ namespace ValdaDex
                         {
                             // A failure to start the service is swallowed by the empty catch, and
                             // the main window still opens.
-                            Process.Start(Application.StartupPath + "\\DataServices\\ScaleService.exe");  //进程开启模块
+                            Process.Start(System.IO.Path.Combine(Application.StartupPath, "DataServices", "ScaleService.exe"));  //进程开启模块
                         }
                     }
                     catch { }

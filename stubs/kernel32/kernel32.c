@@ -1,7 +1,12 @@
-/* Stand-in for kernel32's named file mapping (CreateFileMapping, MapViewOfFile) used by ZmSharedMemory: POSIX shared memory. */
+/* Stand-in for kernel32's named file mapping (CreateFileMapping, MapViewOfFile) used by ZmSharedMemory: POSIX shared memory;
+   and for Windows process names (GetProcessesByName finds a program by its exe name, not by "mono"). */
+#define _GNU_SOURCE
+#include <dlfcn.h>
 #include <fcntl.h>
 #include <stdint.h>
 #include <stdio.h>
+#include <string.h>
+#include <strings.h>
 #include <sys/mman.h>
 #include <sys/stat.h>
 #include <unistd.h>
@@ -29,4 +34,34 @@ void *MapViewOfFile(void *hFileMappingObject, unsigned dwDesiredAccess, unsigned
 {
     void *p = mmap(NULL, sysconf(_SC_PAGESIZE), PROT_READ | PROT_WRITE, MAP_SHARED, (int)(intptr_t)hFileMappingObject - 1, dwFileOffsetLow);
     return p == MAP_FAILED ? NULL : p;
+}
+
+/* Mono 以 /proc/<pid>/exe 为进程名：对别的 mono 进程改报其命令行里的 .exe，使 GetProcessesByName 按程序名找到它 */
+ssize_t readlink(const char *path, char *buf, size_t size)
+{
+    static ssize_t (*real)(const char *, char *, size_t);
+    if (!real) real = (ssize_t (*)(const char *, char *, size_t))dlsym(RTLD_NEXT, "readlink");
+    ssize_t n = real(path, buf, size);
+    int pid, end = 0;
+    char cmd[4096];
+    if (n <= 0 || sscanf(path, "/proc/%d/exe%n", &pid, &end) != 1 || path[end] || pid == getpid() || !strstr(buf, "/mono"))
+        return n;
+    snprintf(cmd, sizeof cmd, "/proc/%d/cmdline", pid);
+    FILE *f = fopen(cmd, "r");
+    if (!f) return n;
+    size_t len = fread(cmd, 1, sizeof cmd - 1, f);
+    fclose(f);
+    cmd[len] = 0;
+    for (char *a = cmd; a < cmd + len; a += strlen(a) + 1)
+    {
+        size_t l = strlen(a);
+        if (l > 4 && strcasecmp(a + l - 4, ".exe") == 0)
+        {
+            memset(buf, 0, n);
+            n = l < size ? l : size;
+            memcpy(buf, a, n);
+            return n;
+        }
+    }
+    return n;
 }
