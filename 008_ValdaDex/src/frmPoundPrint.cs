@@ -761,8 +761,8 @@ namespace ValdaDex
                 lblProductName.Text = model.GoodName.ToString();
                 //材料规格
                 label21.Text = model.GoodOrder.ToString();
-                //单价
-                label19.Text = model.Price.ToString();
+                //司机
+                lblJianJinYuan.Text = model.Driver;
                 //金额
                 lblProductType.Text = model.SumPrice.ToString();
 
@@ -858,7 +858,7 @@ namespace ValdaDex
             e.Graphics.DrawString(lblSerialNumber.Text.Trim(), new System.Drawing.Font("黑体", 10f, FontStyle.Regular), Brushes.Black, GetPoint((decimal)13.8 - decX, 2 - decY));
             e.Graphics.DrawString("过磅时间:", new System.Drawing.Font("黑体", 10f, FontStyle.Regular), Brushes.Black, GetPoint((decimal)2.8 - decX, 2 - decY));
             e.Graphics.DrawString(lblWetTime.Text.Trim(), new System.Drawing.Font("黑体", 10f, FontStyle.Regular), Brushes.Black, GetPoint((decimal)4.5 - decX, 2 - decY));
-            e.Graphics.DrawString("客户名称", new System.Drawing.Font("黑体", 10f, FontStyle.Regular), Brushes.Black, GetPoint((decimal)2.3 - decX, (decimal)2.9 - decY));
+            e.Graphics.DrawString("供货单位", new System.Drawing.Font("黑体", 10f, FontStyle.Regular), Brushes.Black, GetPoint((decimal)2.3 - decX, (decimal)2.9 - decY));
             e.Graphics.DrawString(lblSupplyUnit.Text.Trim(), new System.Drawing.Font("黑体", 10f, FontStyle.Regular), Brushes.Black, GetPoint((decimal)4.5 - decX, (decimal)2.9 - decY));
             e.Graphics.DrawString("收货单位", new System.Drawing.Font("黑体", 10f, FontStyle.Regular), Brushes.Black, GetPoint((decimal)10.4 - decX, (decimal)2.9 - decY));
             e.Graphics.DrawString(lblReceiveUnit.Text.Trim(), new System.Drawing.Font("黑体", 10f, FontStyle.Regular), Brushes.Black, GetPoint((decimal)13.8 - decX, (decimal)2.9 - decY));

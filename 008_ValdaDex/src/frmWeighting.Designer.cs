@@ -270,7 +270,7 @@ namespace ValdaDex
             this.pbGreen.ForeColor = System.Drawing.Color.SeaGreen;
             this.pbGreen.Location = new System.Drawing.Point(254, 76);
             this.pbGreen.Name = "pbGreen";
-            this.pbGreen.Size = new System.Drawing.Size(25, 16);
+            this.pbGreen.Size = new System.Drawing.Size(25, 24);
             this.pbGreen.TabIndex = 244;
             this.pbGreen.Text = "●";
             this.pbGreen.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -282,7 +282,7 @@ namespace ValdaDex
             this.pbRed.ForeColor = System.Drawing.Color.Red;
             this.pbRed.Location = new System.Drawing.Point(258, 76);
             this.pbRed.Name = "pbRed";
-            this.pbRed.Size = new System.Drawing.Size(21, 16);
+            this.pbRed.Size = new System.Drawing.Size(21, 24);
             this.pbRed.TabIndex = 245;
             this.pbRed.Text = "●";
             this.pbRed.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;

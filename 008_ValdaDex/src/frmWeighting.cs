@@ -584,10 +584,10 @@ namespace ValdaDex
                 decj = mode_Standard.FirstWeight - mode_Standard.SecondWeight;
                 if (decj > 0)
                 {
-                    // These two lines store the same values assigned just above. Only the time,
-                    // station and operator fields actually change in this branch.
-                    mode_Standard.SecondWeight = decimal.Parse(txtCurrWet.Text.Trim());
-                    mode_Standard.FirstWeight = decimal.Parse(txtFirWet.Text.Trim());
+                    // The loaded truck came first: the weights are swapped together with the times,
+                    // stations and operators below, so each weighing's fields stay together.
+                    mode_Standard.SecondWeight = decimal.Parse(txtFirWet.Text.Trim());
+                    mode_Standard.FirstWeight = decimal.Parse(txtCurrWet.Text.Trim());
                     mode_Standard.FirstTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");//一次时间
                     mode_Standard.SecondTime = standard1.FirstTime;
                     mode_Standard.NetTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
@@ -774,10 +774,9 @@ namespace ValdaDex
                             {
                                 if (M_IC_Number == IC.SeekCard())
                                 {
-                                    // The card is only cleared when the matched card's data starts
-                                    // with "0". In any other case, its stored data is left
-                                    // unchanged.
-                                    if (IC.ReadDataFromIC().Substring(0, 1) == "0")
+                                    // The matched card still holds the open-record flag "2" written
+                                    // at the first weighing; it is cleared now that the record is done.
+                                    if (IC.ReadDataFromIC().Substring(0, 1) == "2")
                                     {
                                         IC.ClearIC();
                                     }
@@ -1890,9 +1889,9 @@ namespace ValdaDex
         {
             try
             {
-                // vc4000 is replaced with an instance saving to the alarm folder. It stays that
-                // way until the next resize or move creates a new one.
-                vc4000 = new VC4000(intHeadChannel, intBackChannel, strAlarmPicPath);
+                // A local instance saves to the alarm folder, so the weighing snapshots keep
+                // going to the picture folder.
+                VC4000 vc4000 = new VC4000(intHeadChannel, intBackChannel, strAlarmPicPath);
                 vc4000.SavePicture(intHeadChannel, "JPEG", strPicHead);
                 vc4000.SavePicture(intBackChannel, "JPEG", strPicBack);
             }
