@@ -168,6 +168,8 @@ namespace ValdaDex.Tests
             Assert.Equal("1", bll.GetStandardFromSerialNumber(open.SerialNumber).IsCancel);
             Assert.Equal(15m, bllContract.GetModel("CY-000000000001").decRemain);
             Weigh(26m);//净重4
+            Save(DialogResult.No);//结算确认答【否】：不保存，也不扣合同
+            Assert.Equal(15m, bllContract.GetModel("CY-000000000001").decRemain);
             Save();
             Assert.Equal("2", bll.GetStandardFromSerialNumber(open.SerialNumber).IsCancel);
             Model.Contract con = bllContract.GetModel("CY-000000000001");

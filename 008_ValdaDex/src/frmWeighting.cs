@@ -439,7 +439,7 @@ namespace ValdaDex
             ValdaDex.Model.Standard mode_Standard = new Model.Standard();
             decimal decj;
             decimal decl;
-            ValdaDex.Model.Contract mCon;
+            ValdaDex.Model.Contract mCon = null;
             decimal decTemp;
             #region//基本信息保存
             //过磅单号
@@ -666,13 +666,6 @@ namespace ValdaDex
                                     MessageBox.Show("合同余量不足，请卸货", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                     return;
                                 }
-                                else
-                                {
-                                    // The contract balance is updated before the weighing record
-                                    // itself is updated and before the confirm dialog. Leaving
-                                    // after this point keeps the new balance.
-                                    bll_Contract.UpdateRemain(cmbContractCode.Text.Trim(), decimal.Parse(txtRemainNumber.Text.Trim()) + decimal.Parse(txtFactWeight.Text.Trim()), decimal.Parse(txtRemainMoney.Text.Trim()) + decimal.Parse(txtSumPrice.Text.Trim()));
-                                }
 
                             }
                         }
@@ -760,6 +753,8 @@ namespace ValdaDex
                     mode_Standard.Str1 = standard1.Str1;
                     if (bll_Standard.Update(mode_Standard))
                     {
+                        // The contract balance is drawn only once the weighing is saved.
+                        if (mCon != null) bll_Contract.UpdateRemain(cmbContractCode.Text.Trim(), decimal.Parse(txtRemainNumber.Text.Trim()) + decimal.Parse(txtFactWeight.Text.Trim()), decimal.Parse(txtRemainMoney.Text.Trim()) + decimal.Parse(txtSumPrice.Text.Trim()));
                         if (strUseIC == "1")
                         {
                             IC.InitIC();
