@@ -1,7 +1,6 @@
 // Stand-in for System.Data.OleDb's connection classes (Jet), over SQLite: see Engine.cs.
 using System;
 using System.Collections.Generic;
-using System.Data;
 using Mono.Data.Sqlite;
 using OleDbType = System.Data.OleDb.OleDbType;
 
@@ -11,16 +10,11 @@ namespace DataEngine.OleDb
     /// A Jet connection: "Data Source" names the database file (|DataDirectory| is the program's
     /// folder); a new file is made from AccessSchema.sql.
     /// </summary>
-    public class OleDbConnection : IDisposable
+    public class OleDbConnection : EngineConnection
     {
-        internal SqliteConnection Inner;
-
-        public OleDbConnection(string connectionString)
+        public OleDbConnection(string connectionString) : base(connectionString)
         {
-            ConnectionString = connectionString;
         }
-
-        public string ConnectionString { get; set; }
 
         public void Open()
         {
@@ -30,20 +24,6 @@ namespace DataEngine.OleDb
                 throw new InvalidOperationException("连接字符串中没有 Data Source。");
             }
             Inner = Engine.Open(Engine.ResolvePath(file), "AccessSchema.sql");
-        }
-
-        public void Close()
-        {
-            if (Inner != null)
-            {
-                Inner.Dispose();
-                Inner = null;
-            }
-        }
-
-        public void Dispose()
-        {
-            Close();
         }
     }
 
@@ -76,7 +56,7 @@ namespace DataEngine.OleDb
         }
     }
 
-    public class OleDbCommand : IDisposable
+    public class OleDbCommand : EngineCommand
     {
         public OleDbCommand(string cmdText, OleDbConnection connection)
         {
@@ -89,54 +69,15 @@ namespace DataEngine.OleDb
         public OleDbConnection Connection { get; set; }
         public List<OleDbParameter> Parameters { get; private set; }
 
-        internal SqliteCommand Build()
+        internal override SqliteCommand Build()
         {
-            if (Connection == null || Connection.Inner == null)
-            {
-                throw new InvalidOperationException("连接未打开。");
-            }
-            return Engine.Prepare(Connection.Inner, CommandText, Parameters.ConvertAll(p => p.ToBound()), false);
-        }
-
-        public int ExecuteNonQuery()
-        {
-            using (SqliteCommand cmd = Build())
-            {
-                return cmd.ExecuteNonQuery();
-            }
-        }
-
-        public object ExecuteScalar()
-        {
-            using (SqliteCommand cmd = Build())
-            {
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        public void Dispose()
-        {
+            return Engine.Prepare(Opened(Connection), CommandText, Parameters.ConvertAll(p => p.ToBound()), false);
         }
     }
 
-    public class OleDbDataAdapter : IDisposable
+    public class OleDbDataAdapter : EngineDataAdapter
     {
-        private readonly OleDbCommand command;
-
-        public OleDbDataAdapter(OleDbCommand selectCommand)
-        {
-            command = selectCommand;
-        }
-
-        public int Fill(DataSet dataSet, string srcTable)
-        {
-            using (SqliteCommand cmd = command.Build())
-            {
-                return Engine.Fill(cmd, dataSet, srcTable);
-            }
-        }
-
-        public void Dispose()
+        public OleDbDataAdapter(OleDbCommand selectCommand) : base(selectCommand)
         {
         }
     }

@@ -11,16 +11,11 @@ namespace DataEngine.SqlClient
     /// A SQL Server connection: each database ("Initial Catalog" or "Database") is one file in
     /// the program's folder, made from SqlServerSchema.sql.
     /// </summary>
-    public class SqlConnection : IDisposable
+    public class SqlConnection : EngineConnection
     {
-        internal SqliteConnection Inner;
-
-        public SqlConnection(string connectionString)
+        public SqlConnection(string connectionString) : base(connectionString)
         {
-            ConnectionString = connectionString;
         }
-
-        public string ConnectionString { get; set; }
 
         public void Open()
         {
@@ -31,26 +26,12 @@ namespace DataEngine.SqlClient
             }
             Inner = Engine.Open(Engine.ResolvePath("|DataDirectory|" + catalog + ".sqlite"), "SqlServerSchema.sql");
         }
-
-        public void Close()
-        {
-            if (Inner != null)
-            {
-                Inner.Dispose();
-                Inner = null;
-            }
-        }
-
-        public void Dispose()
-        {
-            Close();
-        }
     }
 
     /// <summary>
     /// A command whose parameters are bound by name (System.Data.SqlClient.SqlParameter).
     /// </summary>
-    public class SqlCommand : IDisposable
+    public class SqlCommand : EngineCommand
     {
         public SqlCommand(string cmdText, SqlConnection connection)
         {
@@ -63,12 +44,8 @@ namespace DataEngine.SqlClient
         public SqlConnection Connection { get; set; }
         public List<SqlParameter> Parameters { get; private set; }
 
-        internal SqliteCommand Build()
+        internal override SqliteCommand Build()
         {
-            if (Connection == null || Connection.Inner == null)
-            {
-                throw new InvalidOperationException("连接未打开。");
-            }
             List<Bound> values = Parameters.ConvertAll(p => new Bound
             {
                 Name = p.ParameterName,
@@ -76,48 +53,13 @@ namespace DataEngine.SqlClient
                 DateKind = p.SqlDbType == SqlDbType.Date ? "date" : p.SqlDbType == SqlDbType.DateTime ? "" : null,
                 Size = p.Size
             });
-            return Engine.Prepare(Connection.Inner, CommandText, values, true);
-        }
-
-        public int ExecuteNonQuery()
-        {
-            using (SqliteCommand cmd = Build())
-            {
-                return cmd.ExecuteNonQuery();
-            }
-        }
-
-        public object ExecuteScalar()
-        {
-            using (SqliteCommand cmd = Build())
-            {
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        public void Dispose()
-        {
+            return Engine.Prepare(Opened(Connection), CommandText, values, true);
         }
     }
 
-    public class SqlDataAdapter : IDisposable
+    public class SqlDataAdapter : EngineDataAdapter
     {
-        private readonly SqlCommand command;
-
-        public SqlDataAdapter(SqlCommand selectCommand)
-        {
-            command = selectCommand;
-        }
-
-        public int Fill(DataSet dataSet, string srcTable)
-        {
-            using (SqliteCommand cmd = command.Build())
-            {
-                return Engine.Fill(cmd, dataSet, srcTable);
-            }
-        }
-
-        public void Dispose()
+        public SqlDataAdapter(SqlCommand selectCommand) : base(selectCommand)
         {
         }
     }
