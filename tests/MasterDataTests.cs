@@ -171,49 +171,61 @@ namespace ValdaDex.Tests
             EditThenDelete(form, "txtName", "客户名称", () => bll.GetAllList().Tables[0]);
         }
 
+        /// <summary>
+        /// Clicks a picker button of the weighing screen; pick works the picker as the user does.
+        /// Returns the weighing screen's text box named box.
+        /// </summary>
+        static string PickOnWeighing(string button, Action<Form> pick, string box)
+        {
+            var frm = new frmWeighting();
+            try
+            {
+                frm.Show();
+                Ui.OnModal(pick, () => Click(frm, button));
+                return Field<TextBox>(frm, box).Text;
+            }
+            finally
+            {
+                frm.Dispose();
+            }
+        }
+
         [Fact]
-        public void GoodsPicker_ReturnsChosenGood()
+        public void GoodsPicker_ReturnsChosenGoodToWeighing()
         {
             var bll = new Bll.Goods();
             bll.Add(new Model.Goods { GoodId = bll.AutoCreateSn(), GoodName = "水泥", GoodOrder = "P.O42.5", Price = 320.5m, UpDateTime = DateTime.Now });
-            var frm = new frmGoodManager();
-            Ui.OnModal(f => Click(f, "btnSelect"), () => frm.ShowDialog());
-            Assert.Equal("水泥", frm.strGoodName);
-            Assert.Equal("P.O42.5", frm.strGoodOrder);
-            Assert.Equal(320.5m, decimal.Parse(frm.decGoodPrice));
+            frmGoodManager picker = null;
+            Assert.Equal("水泥", PickOnWeighing("btnGoodsName", f => { picker = (frmGoodManager)f; Click(f, "btnSelect"); }, "txtGoodName"));
+            Assert.Equal("P.O42.5", picker.strGoodOrder);
+            Assert.Equal(320.5m, decimal.Parse(picker.decGoodPrice));
         }
 
         [Theory]
-        [InlineData("1", "供货单位")]
-        [InlineData("2", "收货单位")]
-        public void GuestPicker_ListsItsTypeOnly(string flag, string type)
+        [InlineData("btnSupplyUnit", "txtSupplyUnit", "供货单位")]
+        [InlineData("btnReceiveUnit", "txtReceiveUnit", "收货单位")]
+        public void GuestPicker_ListsItsTypeOnly_ReturnsChoiceToWeighing(string button, string box, string type)
         {
             var bll = new Bll.Guest();
             foreach (string t in new[] { "供货单位", "收货单位", "运输单位" })
             {
                 bll.Add(new Model.Guest { strGuestCode = bll.AutoCreateSn(), strGuestName = t + "甲", strGuestType = t, datRegTime = DateTime.Now });
             }
-            var frm = new frmGuest(flag);
             int rows = 0;
-            Ui.OnModal(f => { rows = Field<DataGridView>(f, "dgvList").Rows.Count; Click(f, "btnSelect"); }, () => frm.ShowDialog());
+            Assert.Equal(type + "甲", PickOnWeighing(button, f => { rows = Field<DataGridView>(f, "dgvList").Rows.Count; Click(f, "btnSelect"); }, box));
             Assert.Equal(1, rows);
-            Assert.Equal(type + "甲", frm.strGName);
         }
 
         [Fact]
-        public void CarNoPicker_ReturnsPickedOrTypedPlate()
+        public void CarNoPicker_ReturnsPickedOrTypedPlateToWeighing()
         {
             var bll = new Bll.CarAccount();
             bll.Add(new Model.CarAccount { CarAccountID = bll.AutoCreateSn(), CarNo = "京A12345", RegTime = DateTime.Now });
             bll.Add(new Model.CarAccount { CarAccountID = bll.AutoCreateSn(), CarNo = "津C99999", RegTime = DateTime.Now });
-            var frm = new frmCarNo("");
             int rows = 0;
-            Ui.OnModal(f => { Set(f, "txtCarNo", "A1"); rows = Field<DataGridView>(f, "dgvList").Rows.Count; PickRow(f, 0); Click(f, "btnOK"); }, () => frm.ShowDialog());
+            Assert.Equal("京A12345", PickOnWeighing("btnCarNo", f => { Set(f, "txtCarNo", "A1"); rows = Field<DataGridView>(f, "dgvList").Rows.Count; PickRow(f, 0); Click(f, "btnOK"); }, "txtCarNo"));
             Assert.Equal(1, rows);
-            Assert.Equal("京A12345", frm.returnCarNumber);
-            frm = new frmCarNo("");
-            Ui.OnModal(f => { Set(f, "txtCarNo", "沪B00001"); Click(f, "btnOK"); }, () => frm.ShowDialog());
-            Assert.Equal("沪B00001", frm.returnCarNumber);
+            Assert.Equal("沪B00001", PickOnWeighing("btnCarNo", f => { Set(f, "txtCarNo", "沪B00001"); Click(f, "btnOK"); }, "txtCarNo"));
         }
     }
 }
