@@ -170,7 +170,7 @@ namespace ValdaDex.Tests
             bll.ExecuteSQL(0, "INSERT INTO tbShareDataBase (strClientCode, strChannelType, decCheatValue, strTruckNumber, intCount) VALUES ('01', '作弊信号', 1.5, '苏A12345', 1)");
             frmQueryClient f = Open<frmQueryClient>();
             Click(f, "btnQuery");
-            Assert.Equal(new[] { "01|作弊信号|1.5|苏A12345|1" }, Rows(f, "lsvClient", 0, 1, 2, 3, 10));
+            Assert.Equal(new[] { "01|作弊信号|1.5|苏A12345|1" }, Rows(f, "lsvTable", 0, 1, 2, 3, 10));
         }
 
         [Fact]
@@ -179,7 +179,7 @@ namespace ValdaDex.Tests
             AddAlarms();
             frmQuerySMS f = Open<frmQuerySMS>();
             Click(f, "btnQuery");
-            Assert.Equal(new[] { "三号磅房|旧报警|0", "二号磅房|干扰报警|0", "一号磅房|作弊报警|0" }, Rows(f, "lsvSMS", 1, 4, 5));
+            Assert.Equal(new[] { "三号磅房|旧报警|0", "二号磅房|干扰报警|0", "一号磅房|作弊报警|0" }, Rows(f, "lsvTable", 1, 4, 5));
         }
 
         [Fact]
@@ -188,7 +188,7 @@ namespace ValdaDex.Tests
             bll.ExecuteSQL(0, "INSERT INTO tbSMSUser VALUES (1, '张三', '13800000000')");
             frmQuerySMSUser f = Open<frmQuerySMSUser>();
             Click(f, "btnQuery");
-            Assert.Equal(new[] { "1|张三|13800000000" }, Rows(f, "lsvSMSUser", 0, 1, 2));
+            Assert.Equal(new[] { "1|张三|13800000000" }, Rows(f, "lsvTable", 0, 1, 2));
         }
 
         [Fact]
@@ -197,7 +197,7 @@ namespace ValdaDex.Tests
             bll.ExecuteSQL(0, "INSERT INTO tbBlackAddress VALUES (1, 'A1B2C3', '测试遥控器')");
             frmQueryBlackAddress f = Open<frmQueryBlackAddress>();
             Click(f, "btnQuery");
-            Assert.Equal(new[] { "1|A1B2C3|测试遥控器" }, Rows(f, "lsvBlackAddress", 0, 1, 2));
+            Assert.Equal(new[] { "1|A1B2C3|测试遥控器" }, Rows(f, "lsvTable", 0, 1, 2));
         }
 
         [Fact]

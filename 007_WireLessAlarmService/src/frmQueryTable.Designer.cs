@@ -1,6 +1,6 @@
 namespace WireLessAlarmService
 {
-    partial class frmQuerySMSUser
+    partial class frmQueryTable
     {
         /// <summary>
         /// 必需的设计器变量。
@@ -29,7 +29,7 @@ namespace WireLessAlarmService
         {
             this.grp = new DevComponents.DotNetBar.Controls.GroupPanel();
             this.btnQuery = new DevComponents.DotNetBar.ButtonX();
-            this.lsvSMSUser = new DevComponents.DotNetBar.Controls.ListViewEx();
+            this.lsvTable = new DevComponents.DotNetBar.Controls.ListViewEx();
             this.grp.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -53,33 +53,32 @@ namespace WireLessAlarmService
             this.btnQuery.Text = "查询";
             this.btnQuery.Click += new System.EventHandler(this.btnQuery_Click);
             // 
-            // lsvSMSUser
+            // lsvTable
             // 
-            this.lsvSMSUser.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lsvSMSUser.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lsvSMSUser.FullRowSelect = true;
-            this.lsvSMSUser.GridLines = true;
-            this.lsvSMSUser.Location = new System.Drawing.Point(0, 57);
-            this.lsvSMSUser.MultiSelect = false;
-            this.lsvSMSUser.Name = "lsvSMSUser";
-            this.lsvSMSUser.Size = new System.Drawing.Size(700, 405);
-            this.lsvSMSUser.TabIndex = 1;
-            this.lsvSMSUser.UseCompatibleStateImageBehavior = false;
-            this.lsvSMSUser.View = System.Windows.Forms.View.Details;
+            this.lsvTable.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lsvTable.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lsvTable.FullRowSelect = true;
+            this.lsvTable.GridLines = true;
+            this.lsvTable.Location = new System.Drawing.Point(0, 57);
+            this.lsvTable.MultiSelect = false;
+            this.lsvTable.Name = "lsvTable";
+            this.lsvTable.Size = new System.Drawing.Size(700, 405);
+            this.lsvTable.TabIndex = 1;
+            this.lsvTable.UseCompatibleStateImageBehavior = false;
+            this.lsvTable.View = System.Windows.Forms.View.Details;
             // 
-            // frmQuerySMSUser
+            // frmQueryTable
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(700, 462);
-            this.Controls.Add(this.lsvSMSUser);
+            this.Controls.Add(this.lsvTable);
             this.Controls.Add(this.grp);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-            this.Name = "frmQuerySMSUser";
+            this.Name = "frmQueryTable";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
-            this.Text = "短信用户";
-            this.Load += new System.EventHandler(this.frmQuerySMSUser_Load);
+            this.Load += new System.EventHandler(this.frmQueryTable_Load);
             this.grp.ResumeLayout(false);
             this.ResumeLayout(false);
 
@@ -89,6 +88,6 @@ namespace WireLessAlarmService
 
         private DevComponents.DotNetBar.Controls.GroupPanel grp;
         private DevComponents.DotNetBar.ButtonX btnQuery;
-        private DevComponents.DotNetBar.Controls.ListViewEx lsvSMSUser;
+        private DevComponents.DotNetBar.Controls.ListViewEx lsvTable;
     }
 }
