@@ -12,9 +12,8 @@ namespace ValdaDex.Tests
     /// </summary>
     public class MainMenuTests : DbTest
     {
-        // 退出 and 切换用户 end this window, 锁定 waits for a password (tested on its own), and
-        // 串口调试 starts a tool that is not part of the suite.
-        static readonly string[] Skipped = { "tsmExit", "tsmExangeUser", "tsmLockSys", "tsmSerialCommSet", "toolExit", "toolExangeUser", "toolLockSys" };
+        // 退出 and 切换用户 end this window, 锁定 waits for a password (tested on its own).
+        static readonly string[] Skipped = { "tsmExit", "tsmExangeUser", "tsmLockSys", "toolExit", "toolExangeUser", "toolLockSys" };
 
         static IEnumerable<ToolStripItem> Leaves(ToolStripItemCollection items)
         {
@@ -42,6 +41,7 @@ namespace ValdaDex.Tests
             File.Delete(log);
             var opened = new List<string>();
             var failed = new List<string>();
+            string version = null;
             frmMain main = new frmMain();
             try
             {
@@ -51,7 +51,7 @@ namespace ValdaDex.Tests
                 {
                     try
                     {
-                        Ui.OnModal(f => { opened.Add(f.GetType().Name); f.DialogResult = DialogResult.OK; }, item.PerformClick);
+                        Ui.OnModal(f => { opened.Add(f.GetType().Name); if (f is frmAboutBox) version = f.Controls["lblVersion"].Text; f.DialogResult = DialogResult.OK; }, item.PerformClick);
                         if (main.ActiveMdiChild != null) opened.Add(main.ActiveMdiChild.GetType().Name);
                     }
                     catch (Exception e)
@@ -65,8 +65,10 @@ namespace ValdaDex.Tests
                 {
                     Assert.Contains(form, opened);
                 }
+                Assert.Equal("版本：1.0.0.0", version);
                 string[] started = File.ReadAllLines(log);
                 Assert.Contains("notepad.exe ", started);
+                Assert.Contains("SerialCommSet.exe ", started);
                 Assert.Contains("calc.exe ", started);
                 Assert.Contains("control.exe date/time", started);
                 Assert.Contains("shutdown -s -t 0", started);
