@@ -29,7 +29,7 @@ namespace ValdaDex.Tests
         }
 
         [Fact]
-        public void SqlServerDal_TenClassesRoundTripARecord()
+        public void SqlServerDal_EveryClassRoundTripsARecord()
         {
             string config = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".config");
             string catalog = "ValdaDexTest" + Guid.NewGuid().ToString("N");
@@ -39,8 +39,8 @@ namespace ValdaDex.Tests
             try
             {
                 var run = (SqlServerRoundTrip)domain.CreateInstanceAndUnwrap(typeof(SqlServerRoundTrip).Assembly.FullName, typeof(SqlServerRoundTrip).FullName);
-                Assert.Equal(new[] { "Alarm 作弊信号", "Contract 70", "Goods 水泥 320.5", "Guest 甲方", "OperationLog admin", "ReceiveUnit 乙厂",
-                    "Standard 鲁A12345 45.5", "SupplyUnit 甲矿", "TruckType 半挂车", "User 张三 123" }, run.Run());
+                Assert.Equal(new[] { "Alarm 作弊信号", "CarAccount 鲁A12345 15.2", "Contract 70", "Goods 水泥 320.5", "Guest 甲方", "IcInfo 0001", "OperationLog admin", "ReceiveUnit 乙厂",
+                    "Standard 鲁A12345 45.5", "SupplyUnit 甲矿", "Transport 2 顺达运输", "TruckType 半挂车", "User 张三 123" }, run.Run());
             }
             finally
             {
@@ -61,6 +61,9 @@ namespace ValdaDex.Tests
             var list = new List<string>();
             ValdaDex.DBUtility.DbHelperSQL.ExecuteSql("insert into tbAlarm(strCode,strType,datTime) values('A001','作弊信号',getdate())");
             list.Add("Alarm " + DataAccess.CreatetbAlarm().GetList("").Tables[0].Rows[0][1]);
+            ICarAccount car = DataAccess.CreateCarAccount();
+            car.Add(new CarAccount { CarAccountID = "0001", CarNo = "鲁A12345", CarTare = 15.2m, RegTime = DateTime.Now });
+            list.Add("CarAccount " + car.GetCarNo("鲁A12345").CarNo + " " + car.GetCarNo("鲁A12345").CarTare);
             IContract contract = DataAccess.CreatetbContract();
             contract.Add(new Contract { strCode = "CY-000000000001", decPreNum = 100m, decRemain = 100m, datSTime = DateTime.Today, datETime = DateTime.Today, datRegTime = DateTime.Now });
             contract.UpdateRemain("CY-000000000001", 70m, 700m);
@@ -71,6 +74,9 @@ namespace ValdaDex.Tests
             IGuest guest = DataAccess.CreatetbGuest();
             guest.Add(new Guest { strGuestCode = "000000000001", strGuestName = "甲方", strGuestType = "供货单位", datRegTime = DateTime.Now });
             list.Add("Guest " + guest.GetModel("000000000001").strGuestName);
+            IIcInfo ic = DataAccess.CreatetbIcInfo();
+            ic.Add(new IcInfo { strIcCode = "IC0001", strCyNum = "0001", datSendTime = DateTime.Now, datRecycleTime = DateTime.Now, datRegTime = DateTime.Now });
+            list.Add("IcInfo " + ic.GetModel("IC0001").strCyNum);
             IOperationLog log = DataAccess.CreateOperationLog();
             log.Add(new OperationLog { OperationLogID = "000000000000001", OperatorName = "admin", OperationTime = DateTime.Now });
             list.Add("OperationLog " + log.GetModel("000000000000001").OperatorName);
@@ -84,6 +90,10 @@ namespace ValdaDex.Tests
             ISupplyUnit supply = DataAccess.CreateSupplyUnit();
             supply.Add(new SupplyUnit { SupplyUnitID = "0001", SupplyUnitName = "甲矿" });
             list.Add("SupplyUnit " + supply.GetModel("0001").SupplyUnitName);
+            ITransport transport = DataAccess.CreateTransport();
+            transport.Add(new Transport { TransportName = "甲运输" });
+            int id = transport.Add(new Transport { TransportName = "顺达运输" });
+            list.Add("Transport " + id + " " + transport.GetModel(id).TransportName);
             ITruckType truckType = DataAccess.CreatetbTruckType();
             truckType.Add(new TruckType { strCode = "0001", strName = "半挂车", datRegTime = DateTime.Now });
             list.Add("TruckType " + truckType.GetModel("0001").strName);
