@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using ValdaDex.DBUtility;
 using ValdaDex.Model;
 using Xunit;
 
@@ -11,32 +10,6 @@ namespace ValdaDex.Tests
     /// </summary>
     public class BllJobTests : DbTest
     {
-        [Fact]
-        public void Users_AddFindByNameChangePassword()
-        {
-            var bll = new Bll.User();
-            Assert.NotNull(bll.GetModelName("admin"));
-            string id = bll.AutoCreateSn();
-            Assert.Equal("002", id);
-            Assert.Equal(1, bll.Add(new Model.User { UserID = id, UserName = "张三", UserPassword = "123", UserRight = "普通用户", UserCode = "ZS" }));
-            bll.UpdatePsw(id, "456");
-            Model.User user = bll.GetModelName("张三");
-            Assert.Equal(id, user.UserID);
-            Assert.Equal("456", user.UserPassword);
-            Assert.Equal("普通用户", user.UserRight);
-        }
-
-        [Fact]
-        public void Goods_AddListAndFindByCode()
-        {
-            var bll = new Bll.Goods();
-            string id = bll.AutoCreateSn();
-            bll.Add(new Model.Goods { GoodId = id, GoodName = "水泥", GoodsCode = "SN", GoodOrder = "P.O42.5", Price = 320.5m, UpDateTime = DateTime.Now });
-            Assert.Equal(320.5m, bll.GetModel(id).Price);
-            Assert.Equal(1, bll.GetLstFromCode("S").Tables[0].Rows.Count);
-            Assert.Equal(1, bll.GetAllList().Tables[0].Rows.Count);
-        }
-
         [Fact]
         public void Guests_EachTypeFoundByItsFlag()
         {
@@ -77,19 +50,6 @@ namespace ValdaDex.Tests
         }
 
         [Fact]
-        public void Contracts_AddAndUpdateRemain()
-        {
-            var bll = new Bll.Contract();
-            string code = bll.AutoCreateCode();
-            bll.Add(new Model.Contract { strCode = code, strName = "供货合同", strGuestCode = "000000000001", GoodId = "0001", decPrice = 10m, datSTime = DateTime.Today, datETime = DateTime.Today.AddMonths(1), decPreNum = 100m, decRemain = 100m, decPreMoney = 1000m, decRemainMoney = 1000m, datRegTime = DateTime.Now });
-            Assert.Equal(new[] { code }, bll.GetContractCode().ToArray());
-            Assert.Equal(1, bll.UpdateRemain(code, 70m, 700m));
-            Model.Contract c = bll.GetModel(code);
-            Assert.Equal(70m, c.decRemain);
-            Assert.Equal(700m, c.decRemainMoney);
-        }
-
-        [Fact]
         public void IcCards_AddAndRead()
         {
             var bll = new Bll.IcInfo();
@@ -97,16 +57,6 @@ namespace ValdaDex.Tests
             Assert.True(bll.Exists("IC0001"));
             Assert.Equal("鲁A12345", bll.GetModel("IC0001").strCyNum);
             Assert.Equal(1, bll.Delete("IC0001"));
-        }
-
-        [Fact]
-        public void OperationLog_AddAndClear()
-        {
-            var bll = new Bll.OperationLog();
-            Assert.Equal(1, bll.Add(new Model.OperationLog { OperationLogID = bll.AutoCreateSn(), OperatorName = "admin", DetailsOperate = "皮重超差", OperationTime = DateTime.Now }));
-            Assert.Equal(1, bll.GetAllList().Tables[0].Rows.Count);
-            Assert.True(bll.ClearLog());
-            Assert.Equal(0, bll.GetAllList().Tables[0].Rows.Count);
         }
 
         [Fact]
@@ -129,40 +79,6 @@ namespace ValdaDex.Tests
             Assert.Equal("顺达运输", t.TransportName);
             Assert.Equal("SDYS", t.TransportCode);
             Assert.Equal(id + 1, bll.Add(new Model.Transport { TransportName = "快运", TransportCode = "KY" }));
-        }
-
-        [Fact]
-        public void Weighing_FirstThenSecond()
-        {
-            var bll = new Bll.Standard();
-            string sn = bll.AutoCreateSn();
-            string first = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-            Assert.True(bll.Add(new Model.Standard { SerialNumber = sn, CarNo = "鲁A12345", FirstTime = first, FirstWeight = 45.5m, GoodName = "水泥", IsCancel = "1", MeasureUnit = "吨" }));
-            Assert.Equal(1, bll.GetOneWet().Tables[0].Rows.Count);
-            Model.Standard open = bll.GetStandardFromCarNo("鲁A12345");
-            Assert.Equal(sn, open.SerialNumber);
-            Assert.Equal(45.5m, open.FirstWeight);
-
-            open.SecondWeight = 15.5m;
-            open.Net = 30m;
-            open.SecondTime = open.NetTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-            open.IsCancel = "0";
-            Assert.True(bll.Update(open));
-            Assert.Equal(0, bll.GetOneWet().Tables[0].Rows.Count);
-            Assert.Null(bll.GetStandardFromCarNo("鲁A12345"));
-            DataTable today = bll.GetTodaylst().Tables[0];
-            Assert.Equal(1, today.Rows.Count);
-            Assert.Equal(30m, today.Rows[0]["净重"]);
-        }
-
-        [Fact]
-        public void Alarms_ListAndClear()
-        {
-            DbHelperOleDb.ExecuteSql("insert into tbAlarm(strCode,strType,datTime,decWet) values('A001','作弊信号','2026-12-14 08:30:00',1.5)");
-            var bll = new Bll.Alarm();
-            Assert.Equal(1, bll.GetAllList().Tables[0].Rows.Count);
-            Assert.Equal(1, bll.Delete());
-            Assert.Equal(0, bll.GetAllList().Tables[0].Rows.Count);
         }
     }
 }

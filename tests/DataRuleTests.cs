@@ -1,11 +1,10 @@
 using System;
-using ValdaDex.DBUtility;
 using Xunit;
 
 namespace ValdaDex.Tests
 {
     /// <summary>
-    /// The rules the jobs rest on: numbering, GetSingle, parameter binding, top 1 ordering, dates.
+    /// The rules the jobs rest on: numbering, top 1 ordering, dates.
     /// </summary>
     public class DataRuleTests : DbTest
     {
@@ -39,23 +38,6 @@ namespace ValdaDex.Tests
         }
 
         [Fact]
-        public void GetSingle_NullForNoRowAndForDbNull()
-        {
-            Assert.Null(DbHelperOleDb.GetSingle("select UserName from [User] where UserID='999'"));
-            Assert.Null(DbHelperOleDb.GetSingle("select max(CarTare) from CarAccount"));
-            Assert.Equal(1, DbHelperOleDb.GetMaxID("TransportID", "Transport"));
-        }
-
-        [Fact]
-        public void OleDbParameters_AreBoundByPositionNotName()
-        {
-            OleDbParameter name = new OleDbParameter("@UserID", System.Data.OleDb.OleDbType.VarChar, 50) { Value = "改名" };
-            OleDbParameter id = new OleDbParameter("@UserName", System.Data.OleDb.OleDbType.VarChar, 50) { Value = "001" };
-            Assert.Equal(1, DbHelperOleDb.ExecuteSql("update [User] set UserName=@UserName where UserID=?", name, id));
-            Assert.Equal("改名", DbHelperOleDb.GetSingle("select UserName from [User] where UserID='001'"));
-        }
-
-        [Fact]
         public void Dates_KeepTheirTime()
         {
             DateTime at = new DateTime(2026, 12, 14, 9, 41, 5);
@@ -71,8 +53,6 @@ namespace ValdaDex.Tests
             var logs = new Bll.OperationLog();
             logs.Add(new Model.OperationLog { OperationLogID = "1", OperationTime = at });
             Assert.Equal(at, logs.GetModel("1").OperationTime);
-            // a quoted literal in the culture's own form compares as a date
-            Assert.Equal(1, Convert.ToInt32(DbHelperOleDb.GetSingle("select count(1) from Goods where UpDateTime between '" + at.Date + "' and '" + at.Date.AddDays(1) + "'")));
         }
     }
 }

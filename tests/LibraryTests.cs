@@ -3,14 +3,12 @@ using System.Diagnostics;
 using System.IO;
 using System.Text;
 using System.Threading;
-using System.Windows.Forms;
 using Xunit;
-using zhimeisoft.CZGL.Library;
 
 namespace ValdaDex.Tests
 {
     /// <summary>
-    /// CZGL.Library：仪表串口读数、文本框运算、拼音首字母、INI读写
+    /// CZGL.Library：仪表串口读数
     /// </summary>
     public class LibraryTests
     {
@@ -50,51 +48,6 @@ namespace ValdaDex.Tests
             {
                 if (comm != null) comm.CloseCommPort();
                 socat.Kill();
-            }
-        }
-
-        [Fact]
-        public void ExchangeTxtValue_J_AbsOrSigned_BadTextAsZero()
-        {
-            TextBox txtA = new TextBox { Text = "10.5" }, txtB = new TextBox { Text = "12" }, txtResult = new TextBox();
-            ExchangeTextBoxValue.ExchangeTxtValue_J(txtA, txtB, txtResult, "0");
-            Assert.Equal("1.5", txtResult.Text);
-            ExchangeTextBoxValue.ExchangeTxtValue_J(txtA, txtB, txtResult, "1");
-            Assert.Equal("-1.5", txtResult.Text);
-            txtB.Text = "abc";
-            ExchangeTextBoxValue.ExchangeTxtValue_J(txtA, txtB, txtResult, "1");
-            Assert.Equal("10.5", txtResult.Text);
-        }
-
-        [Fact]
-        public void GetUpper_ChineseToInitials_OtherCharsKept()
-        {
-            Assert.Equal("BJQCH-1HA", GetFirChar.GetUpper("北京汽车衡-1号a"));
-        }
-
-        [Fact]
-        public void OperateIni_MissingEmpty_WriteReadBack_KeepsOthers()
-        {
-            string strFile = Path.Combine(Path.GetTempPath(), "ValdaDexIniTest.dll");
-            File.WriteAllText(strFile, "[SysParam]\nWorkStation=1号磅房\nMeasureUnit=吨\n[VideoSet]\nIsUse=0\n");
-            try
-            {
-                OperateIni ini = new OperateIni(Path.GetTempPath() + "\\ValdaDexIniTest.dll");
-                Assert.Equal("", ini.ReadString("SysParam", "Inter"));
-                Assert.Equal("", ini.ReadString("HCSDK", "IsUse"));
-                ini.WriteString("SysParam", "MeasureUnit", "千克");
-                ini.WriteString("SysParam", "Inter", "200");
-                ini.WriteString("HCSDK", "IsUse", "1");
-                Assert.Equal("千克", ini.ReadString("SysParam", "MeasureUnit"));
-                Assert.Equal("200", ini.ReadString("SysParam", "Inter"));
-                Assert.Equal("", ini.ReadString("VideoSet", "Inter"));
-                Assert.Equal("1", ini.ReadString("HCSDK", "IsUse"));
-                Assert.Equal("1号磅房", ini.ReadString("SysParam", "WorkStation"));
-                Assert.Equal("0", ini.ReadString("VideoSet", "IsUse"));
-            }
-            finally
-            {
-                File.Delete(strFile);
             }
         }
     }

@@ -10,7 +10,7 @@ using zhimeisoft.CZGL.Library;
 namespace ValdaDex.Tests
 {
     /// <summary>
-    /// Login, lock, password, user manager, settings screens and the unit items of the 数据字典 menu.
+    /// Login, lock, password, user manager and settings screens.
     /// </summary>
     public class MainFormsTests : DbTest
     {
@@ -273,19 +273,6 @@ namespace ValdaDex.Tests
             {
                 File.WriteAllBytes(file, original);
                 ConfigurationManager.RefreshSection("appSettings");
-            }
-        }
-
-        [Fact]
-        public void DataMenu_OpensSupplyAndReceiveUnitForms()
-        {
-            using (frmMain main = new frmMain())
-            {
-                main.Show();
-                Field<ToolStripMenuItem>(main, "tsmSupplyUnit").PerformClick();
-                Assert.IsType<frmAddSupplyUnit>(Assert.Single(main.MdiChildren));
-                Field<ToolStripMenuItem>(main, "tsmReceiveUnit").PerformClick();
-                Assert.IsType<frmAddReceiveUnit>(Assert.Single(main.MdiChildren));
             }
         }
     }

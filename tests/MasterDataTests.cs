@@ -171,6 +171,29 @@ namespace ValdaDex.Tests
             EditThenDelete(form, "txtName", "客户名称", () => bll.GetAllList().Tables[0]);
         }
 
+        [Fact]
+        public void Queries_FindANameWithAQuote()
+        {
+            DateTime now = DateTime.Now;
+            new Bll.Goods().Add(new Model.Goods { GoodId = "0001", GoodName = "O'Neil", UpDateTime = now });
+            new Bll.Guest().Add(new Model.Guest { strGuestCode = "000000000001", strGuestName = "O'Neil", strGuestType = "供货单位", datRegTime = now });
+            new Bll.Guest().Add(new Model.Guest { strGuestCode = "000000000002", strGuestName = "O'Neil乙", strGuestType = "收货单位", datRegTime = now });
+            new Bll.TruckType().Add(new Model.TruckType { strCode = "0001", strName = "O'Neil", datRegTime = now });
+            new Bll.Contract().Add(new Model.Contract { strCode = "CY-000000000001", strName = "O'Neil", datSTime = now, datETime = now, datRegTime = now });
+            new Bll.CarAccount().Add(new Model.CarAccount { CarAccountID = "00001", CarNo = "O'Neil", RegTime = now });
+            new Bll.IcInfo().Add(new Model.IcInfo { strIcCode = "O'Neil", datSendTime = now, datRecycleTime = now, datRegTime = now });
+            var screens = new (Form Form, string Box)[] { (new frmGoodManager(), "txtName"), (new frmGuest("1"), "txtName"), (new frmTruckType(), "txtName"),
+                (new frmContract(), "txtName"), (new frmCarInfo(), "txtCarNo"), (new frmIcMgr(), "txtIcCode"), (new frmCarNo("admin"), "txtCarNo") };
+            foreach (var screen in screens)
+            {
+                screen.Form.Show();
+                Set(screen.Form, screen.Box, "O'N");
+                if (!(screen.Form is frmCarNo)) Click(screen.Form, "btnQuery");
+                Assert.Equal(1, Field<DataGridView>(screen.Form, "dgvList").Rows.Count);
+                screen.Form.Dispose();
+            }
+        }
+
         /// <summary>
         /// Clicks a picker button of the weighing screen; pick works the picker as the user does.
         /// Returns the weighing screen's text box named box.

@@ -24,14 +24,14 @@ namespace ValdaDex.Tests
         }
 
         /// <summary>
-        /// Records 001 鲁A11111 and 002 鲁B22222 (open: first weighing only) on 2024-03-01,
+        /// Records 001 鲁A11111 and 002 鲁B'22222 (open: first weighing only) on 2024-03-01,
         /// 003 鲁A11111 (open) on 2024-03-02.
         /// </summary>
         static void AddRecords()
         {
             var bll = new Bll.Standard();
             bll.Add(new Model.Standard { SerialNumber = "001", CarNo = "鲁A11111", FirstTime = "2024-03-01 08:00:00", SecondTime = "2024-03-01 08:30:00", NetTime = "2024-03-01 08:30:00", FirstWeight = 12m, SecondWeight = 30m, Net = 18m, GoodName = "水泥", IsCancel = "2" });
-            bll.Add(new Model.Standard { SerialNumber = "002", CarNo = "鲁B22222", FirstTime = "2024-03-01 09:30:00", SecondTime = "", NetTime = "", FirstWeight = 25m, GoodName = "水泥", IsCancel = "1" });
+            bll.Add(new Model.Standard { SerialNumber = "002", CarNo = "鲁B'22222", FirstTime = "2024-03-01 09:30:00", SecondTime = "", NetTime = "", FirstWeight = 25m, GoodName = "水泥", IsCancel = "1" });
             bll.Add(new Model.Standard { SerialNumber = "003", CarNo = "鲁A11111", FirstTime = "2024-03-02 08:00:00", SecondTime = "", NetTime = "", FirstWeight = 13m, GoodName = "水泥", IsCancel = "1" });
         }
 
@@ -57,9 +57,9 @@ namespace ValdaDex.Tests
             Field<TextBox>(form, "txtCarNo").Text = "A111";
             Click(form, "btnQuery");
             Assert.Equal("001", Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells[0].Value);
-            Field<TextBox>(form, "txtCarNo").Text = "A'1";
+            Field<TextBox>(form, "txtCarNo").Text = "B'2";
             Click(form, "btnQuery");
-            Assert.Empty(grid.Rows.Cast<DataGridViewRow>());
+            Assert.Equal("002", Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells[0].Value);
             form.Dispose();
         }
 

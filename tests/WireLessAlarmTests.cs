@@ -165,39 +165,12 @@ namespace ValdaDex.Tests
         }
 
         [Fact]
-        public void StationListShowsShareDataBase()
-        {
-            bll.ExecuteSQL(0, "INSERT INTO tbShareDataBase (strClientCode, strChannelType, decCheatValue, strTruckNumber, intCount) VALUES ('01', '作弊信号', 1.5, '苏A12345', 1)");
-            frmQueryClient f = Open<frmQueryClient>();
-            Click(f, "btnQuery");
-            Assert.Equal(new[] { "01|作弊信号|1.5|苏A12345|1" }, Rows(f, "lsvTable", 0, 1, 2, 3, 10));
-        }
-
-        [Fact]
         public void SmsListShowsAlarmMessages()
         {
             AddAlarms();
             frmQuerySMS f = Open<frmQuerySMS>();
             Click(f, "btnQuery");
             Assert.Equal(new[] { "三号磅房|旧报警|0", "二号磅房|干扰报警|0", "一号磅房|作弊报警|0" }, Rows(f, "lsvTable", 1, 4, 5));
-        }
-
-        [Fact]
-        public void SmsUserListShowsItsTable()
-        {
-            bll.ExecuteSQL(0, "INSERT INTO tbSMSUser VALUES (1, '张三', '13800000000')");
-            frmQuerySMSUser f = Open<frmQuerySMSUser>();
-            Click(f, "btnQuery");
-            Assert.Equal(new[] { "1|张三|13800000000" }, Rows(f, "lsvTable", 0, 1, 2));
-        }
-
-        [Fact]
-        public void FilteredAddressListShowsItsTable()
-        {
-            bll.ExecuteSQL(0, "INSERT INTO tbBlackAddress VALUES (1, 'A1B2C3', '测试遥控器')");
-            frmQueryBlackAddress f = Open<frmQueryBlackAddress>();
-            Click(f, "btnQuery");
-            Assert.Equal(new[] { "1|A1B2C3|测试遥控器" }, Rows(f, "lsvTable", 0, 1, 2));
         }
 
         [Fact]

@@ -242,7 +242,7 @@ namespace ValdaDex.AccessDal
 		/// <summary>
 		/// 获得数据列表
 		/// </summary>
-		public DataSet GetList(string strWhere)
+		public DataSet GetList(string strWhere, params OleDbParameter[] cmdParms)
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("select CarAccountID as 车辆账号,CarNo as 车牌号,RfidNo as IC卡号,CarTare as 车辆皮重,CarType as 车辆类型,RegTime as 录入时间,OpMan as 录入人,str1 as 司机,str2 as 备注");
@@ -251,7 +251,14 @@ namespace ValdaDex.AccessDal
 			{
 				strSql.Append(" where "+strWhere);
 			}
-			return DbHelperOleDb.Query(strSql.ToString());
+			return DbHelperOleDb.Query(strSql.ToString(), cmdParms);
+		}
+		/// <summary>
+		/// 获得数据列表（条件中没有参数）
+		/// </summary>
+		public DataSet GetList(string strWhere)
+		{
+			return GetList(strWhere, new OleDbParameter[0]);
 		}
 		#endregion  BasicMethod
 	}

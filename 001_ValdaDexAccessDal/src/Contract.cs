@@ -232,7 +232,7 @@ namespace ValdaDex.AccessDal
         /// <summary>
         /// 获得数据列表
         /// </summary>
-        public DataSet GetList(string strWhere)
+        public DataSet GetList(string strWhere, params OleDbParameter[] cmdParms)
         {
 
             StringBuilder strSql = new StringBuilder();
@@ -242,7 +242,14 @@ namespace ValdaDex.AccessDal
             {
                 strSql.Append(" where " + strWhere);
             }
-            return DbHelperOleDb.Query(strSql.ToString());
+            return DbHelperOleDb.Query(strSql.ToString(), cmdParms);
+        }
+        /// <summary>
+        /// 获得数据列表（条件中没有参数）
+        /// </summary>
+        public DataSet GetList(string strWhere)
+        {
+            return GetList(strWhere, new OleDbParameter[0]);
         }
 
         public DataSet GetAll()

@@ -200,7 +200,7 @@ namespace ValdaDex.AccessDal
         /// <summary>
         /// 获得数据列表
         /// </summary>
-        public DataSet GetList(string strWhere)
+        public DataSet GetList(string strWhere, params OleDbParameter[] cmdParms)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select GoodId as 物料编号,GoodName as 产品名称,Price as 单价,GoodsCode as 助记符,GoodOrder as 物料型号,UpDateTime as 修改时间,Str1 as 单位,Str2 as 测试");
@@ -209,7 +209,14 @@ namespace ValdaDex.AccessDal
             {
                 strSql.Append(" where " + strWhere);
             }
-            return DbHelperOleDb.Query(strSql.ToString());
+            return DbHelperOleDb.Query(strSql.ToString(), cmdParms);
+        }
+        /// <summary>
+        /// 获得数据列表（条件中没有参数）
+        /// </summary>
+        public DataSet GetList(string strWhere)
+        {
+            return GetList(strWhere, new OleDbParameter[0]);
         }
 
         /// <summary>

@@ -239,7 +239,7 @@ namespace ValdaDex.AccessDal
 		/// <summary>
 		/// 获得数据列表
 		/// </summary>
-		public DataSet GetList(string strWhere)
+		public DataSet GetList(string strWhere, params OleDbParameter[] cmdParms)
 		{
 			StringBuilder strSql=new StringBuilder();
             strSql.Append("select strGuestCode as 客户编号,strGuestName as 客户名称,strGuestType as 客户类型,strHelpCode as 助记符,strAddress as 客户地址,strGPhone as 联系电话,strLinkName as 联系人,strUserName as 录入人,datRegTime as 注册时间,strRemark as 备注");
@@ -248,7 +248,14 @@ namespace ValdaDex.AccessDal
 			{
 				strSql.Append(" where "+strWhere);
 			}
-			return DbHelperOleDb.Query(strSql.ToString());
+			return DbHelperOleDb.Query(strSql.ToString(), cmdParms);
+		}
+		/// <summary>
+		/// 获得数据列表（条件中没有参数）
+		/// </summary>
+		public DataSet GetList(string strWhere)
+		{
+			return GetList(strWhere, new OleDbParameter[0]);
 		}
         /// <summary>
         /// 按SQL语句查询客户列表

@@ -183,7 +183,7 @@ namespace ValdaDex.AccessDal
 		/// <summary>
 		/// 获得数据列表
 		/// </summary>
-		public DataSet GetList(string strWhere)
+		public DataSet GetList(string strWhere, params OleDbParameter[] cmdParms)
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("select strIcCode as IC卡物理号,strCyNum as IC卡编号,strGuset as IC卡类型,strState as IC卡状态,datSendTime as 发卡时间,datRecycleTime as 收卡时间,strUserName as 录入人,datRegTime as 录入时间,strRemark as 备注  ");
@@ -192,7 +192,14 @@ namespace ValdaDex.AccessDal
 			{
 				strSql.Append(" where "+strWhere);
 			}
-			return DbHelperOleDb.Query(strSql.ToString());
+			return DbHelperOleDb.Query(strSql.ToString(), cmdParms);
+		}
+		/// <summary>
+		/// 获得数据列表（条件中没有参数）
+		/// </summary>
+		public DataSet GetList(string strWhere)
+		{
+			return GetList(strWhere, new OleDbParameter[0]);
 		}
 
 		/// <summary>

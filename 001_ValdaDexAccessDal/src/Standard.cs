@@ -581,7 +581,7 @@ namespace ValdaDex.AccessDal
         /// <summary>
         /// 获得数据列表
         /// </summary>
-        public DataSet GetList(string strWhere)
+        public DataSet GetList(string strWhere, params OleDbParameter[] cmdParms)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select SerialNumber as 流水号,CarNo as 车牌号,FirstWeight as 一次重量,SecondWeight as 二次重量,Net as 净重,DecBag as 扣袋重,DecWater as 扣水,Deduct as 扣杂,Fact as 实际重量,Price as 单价,SumPrice as 金额,GoodName as 货物名称,GoodOrder as 规格型号,SupplyUnit as 供货单位,ReceiveUnit as 收货单位,Transport as 运输单位,Driver as 司机,FirstTime as 一次时间,SecondTime as 二次时间,NetTime as 结算时间,OpManFirst as 一次操作员,OpManSecond as 二次操作员,OpMan as 结算操作员,WeightRoomFirst as 第一次称重磅房,WeightRoomSecond as 第二次重磅房,WeightRoomNet as 结算磅房,WeightType as 出入库类型,MeasureUnit as 计量单位,strContractCode as 合同编号,strTruckType as 车辆类型,IsCancel as 是否作废,PrintNumber as 打印次数 ");
@@ -590,7 +590,14 @@ namespace ValdaDex.AccessDal
             {
                 strSql.Append(" where " + strWhere);
             }
-            return DbHelperOleDb.Query(strSql.ToString());
+            return DbHelperOleDb.Query(strSql.ToString(), cmdParms);
+        }
+        /// <summary>
+        /// 获得数据列表（条件中没有参数）
+        /// </summary>
+        public DataSet GetList(string strWhere)
+        {
+            return GetList(strWhere, new OleDbParameter[0]);
         }
         /// <summary>
         /// 获得数据列表

@@ -205,7 +205,7 @@ namespace ValdaDex.AccessDal
         /// <summary>
         /// 获得数据列表
         /// </summary>
-        public DataSet GetList(string strWhere)
+        public DataSet GetList(string strWhere, params OleDbParameter[] cmdParms)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select strCode as 车型编号,strName as 车型名称,decMaxWet as 最大载重量,decMinWet as 最小载重量,datRegTime as 注册时间,strUserName as 录入人,strRemark as 备注");
@@ -214,7 +214,14 @@ namespace ValdaDex.AccessDal
             {
                 strSql.Append(" where " + strWhere);
             }
-            return DbHelperOleDb.Query(strSql.ToString());
+            return DbHelperOleDb.Query(strSql.ToString(), cmdParms);
+        }
+        /// <summary>
+        /// 获得数据列表（条件中没有参数）
+        /// </summary>
+        public DataSet GetList(string strWhere)
+        {
+            return GetList(strWhere, new OleDbParameter[0]);
         }
 
         /// <summary>

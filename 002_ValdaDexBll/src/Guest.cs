@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.OleDb;
 using System.Collections.Generic;
 using ValdaDex.Model;
 using ValdaDex.AccessDal;
@@ -162,6 +163,13 @@ namespace ValdaDex.Bll
 		public DataSet GetList(string strWhere)
 		{
 			return dal.GetList(strWhere);
+		}
+		/// <summary>
+		/// 获得数据列表，条件中的值以参数传入（? 依次对应）
+		/// </summary>
+		public DataSet GetList(string strWhere, params OleDbParameter[] cmdParms)
+		{
+			return dal.GetList(strWhere, cmdParms);
 		}
 		/// <summary>
 		/// 获得前几行数据

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.OleDb;
 using System.Collections.Generic;
 using ValdaDex.Model;
 using ValdaDex.AccessDal;
@@ -130,6 +131,13 @@ namespace ValdaDex.Bll
         public DataSet GetList(string strWhere)
         {
             return dal.GetList(strWhere);
+        }
+        /// <summary>
+        /// 获得数据列表，条件中的值以参数传入（? 依次对应）
+        /// </summary>
+        public DataSet GetList(string strWhere, params OleDbParameter[] cmdParms)
+        {
+            return dal.GetList(strWhere, cmdParms);
         }
         /// <summary>
         /// 取出未滞重称重单

@@ -1,4 +1,5 @@
 using System;
+using System.Data.OleDb;
 using System.Windows.Forms;
 
 namespace ValdaDex
@@ -26,9 +27,9 @@ namespace ValdaDex
         /// <summary>
         /// 绑定列表
         /// </summary>
-        private void BindList(string strWhere)
+        private void BindList(string strWhere, params OleDbParameter[] cmdParms)
         {
-            dgvList.DataSource = bll_CarAccount.GetList(strWhere).Tables[0];
+            dgvList.DataSource = bll_CarAccount.GetList(strWhere, cmdParms).Tables[0];
         }
 
         /// <summary>
@@ -118,11 +119,11 @@ namespace ValdaDex
         }
 
         /// <summary>
-        /// 按车牌号查询（单引号加倍）
+        /// 按车牌号查询（值以参数传入）
         /// </summary>
         private void btnQuery_Click(object sender, EventArgs e)
         {
-            BindList("CarNo like '%" + txtCarNo.Text.Trim().Replace("'", "''") + "%'");
+            BindList("CarNo like ?", new OleDbParameter("@CarNo", OleDbType.VarChar) { Value = "%" + txtCarNo.Text.Trim() + "%" });
         }
 
         private void btnRefresh_Click(object sender, EventArgs e)

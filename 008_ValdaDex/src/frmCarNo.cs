@@ -1,4 +1,5 @@
 using System;
+using System.Data.OleDb;
 using System.Windows.Forms;
 
 namespace ValdaDex
@@ -29,11 +30,11 @@ namespace ValdaDex
         }
 
         /// <summary>
-        /// 按输入的车牌号筛选（单引号加倍）
+        /// 按输入的车牌号筛选（值以参数传入）
         /// </summary>
         private void txtCarNo_TextChanged(object sender, EventArgs e)
         {
-            dgvList.DataSource = bll_CarAccount.GetList("CarNo like '%" + txtCarNo.Text.Trim().Replace("'", "''") + "%'").Tables[0];
+            dgvList.DataSource = bll_CarAccount.GetList("CarNo like ?", new OleDbParameter("@CarNo", OleDbType.VarChar) { Value = "%" + txtCarNo.Text.Trim() + "%" }).Tables[0];
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Data.OleDb;
 using System.Windows.Forms;
 
 namespace ValdaDex
@@ -33,9 +34,9 @@ namespace ValdaDex
         /// <summary>
         /// 绑定列表
         /// </summary>
-        private void BindList(string strWhere)
+        private void BindList(string strWhere, params OleDbParameter[] cmdParms)
         {
-            dgvList.DataSource = bll_Contract.GetList(strWhere).Tables[0];
+            dgvList.DataSource = bll_Contract.GetList(strWhere, cmdParms).Tables[0];
         }
 
         /// <summary>
@@ -155,11 +156,11 @@ namespace ValdaDex
         }
 
         /// <summary>
-        /// 按合同名称查询（单引号加倍）
+        /// 按合同名称查询（值以参数传入）
         /// </summary>
         private void btnQuery_Click(object sender, EventArgs e)
         {
-            BindList("strName like '%" + txtName.Text.Trim().Replace("'", "''") + "%'");
+            BindList("strName like ?", new OleDbParameter("@strName", OleDbType.VarChar) { Value = "%" + txtName.Text.Trim() + "%" });
         }
 
         private void btnRefresh_Click(object sender, EventArgs e)

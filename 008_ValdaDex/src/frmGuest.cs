@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Data.OleDb;
 using System.Windows.Forms;
 
 namespace ValdaDex
@@ -143,16 +145,18 @@ namespace ValdaDex
         }
 
         /// <summary>
-        /// 按客户名称查询（单引号加倍），选择框时只查本类型
+        /// 按客户名称查询（值以参数传入），选择框时只查本类型
         /// </summary>
         private void btnQuery_Click(object sender, EventArgs e)
         {
-            string strWhere = "strGuestName like '%" + txtName.Text.Trim().Replace("'", "''") + "%'";
+            string strWhere = "strGuestName like ?";
+            List<OleDbParameter> parameters = new List<OleDbParameter> { new OleDbParameter("@strGuestName", OleDbType.VarChar) { Value = "%" + txtName.Text.Trim() + "%" } };
             if (strGuestType != "")
             {
-                strWhere += " and strGuestType='" + strGuestType + "'";
+                strWhere += " and strGuestType=?";
+                parameters.Add(new OleDbParameter("@strGuestType", OleDbType.VarChar) { Value = strGuestType });
             }
-            dgvList.DataSource = bll_Guest.GetList(strWhere).Tables[0];
+            dgvList.DataSource = bll_Guest.GetList(strWhere, parameters.ToArray()).Tables[0];
         }
 
         private void btnRefresh_Click(object sender, EventArgs e)

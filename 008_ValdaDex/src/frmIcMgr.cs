@@ -1,4 +1,5 @@
 using System;
+using System.Data.OleDb;
 using System.Windows.Forms;
 
 namespace ValdaDex
@@ -26,9 +27,9 @@ namespace ValdaDex
         /// <summary>
         /// 绑定列表
         /// </summary>
-        private void BindList(string strWhere)
+        private void BindList(string strWhere, params OleDbParameter[] cmdParms)
         {
-            dgvList.DataSource = bll_IcInfo.GetList(strWhere).Tables[0];
+            dgvList.DataSource = bll_IcInfo.GetList(strWhere, cmdParms).Tables[0];
         }
 
         /// <summary>
@@ -112,11 +113,11 @@ namespace ValdaDex
         }
 
         /// <summary>
-        /// 按IC卡物理号查询（单引号加倍）
+        /// 按IC卡物理号查询（值以参数传入）
         /// </summary>
         private void btnQuery_Click(object sender, EventArgs e)
         {
-            BindList("strIcCode like '%" + txtIcCode.Text.Trim().Replace("'", "''") + "%'");
+            BindList("strIcCode like ?", new OleDbParameter("@strIcCode", OleDbType.VarChar) { Value = "%" + txtIcCode.Text.Trim() + "%" });
         }
 
         private void btnRefresh_Click(object sender, EventArgs e)

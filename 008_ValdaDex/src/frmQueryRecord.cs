@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Data.OleDb;
 using System.Windows.Forms;
 
 namespace ValdaDex
@@ -10,6 +12,7 @@ namespace ValdaDex
     {
         Bll.Standard bll_Standard = new Bll.Standard();
         string strWhere = string.Empty;//当前所显示记录的查询条件
+        List<string> lstValues = new List<string>();//查询条件中各 ? 的值，依次
 
         public frmQueryRecord()
         {
@@ -25,16 +28,26 @@ namespace ValdaDex
 
         #region 查询
         /// <summary>
-        /// 查询：按一次称重时间（FirstTime）筛选，只有一次称重的未完成记录也能查到
+        /// 查询：按一次称重时间（FirstTime）筛选，只有一次称重的未完成记录也能查到；值以参数传入
         /// </summary>
         private void btnQuery_Click(object sender, EventArgs e)
         {
-            strWhere = "FirstTime>='" + dtpStart.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' and FirstTime<='" + dtpEnd.Value.ToString("yyyy-MM-dd HH:mm:ss") + "'";
+            strWhere = "FirstTime>=? and FirstTime<=?";
+            lstValues = new List<string> { dtpStart.Value.ToString("yyyy-MM-dd HH:mm:ss"), dtpEnd.Value.ToString("yyyy-MM-dd HH:mm:ss") };
             if (txtCarNo.Text.Trim() != "")
             {
-                strWhere += " and CarNo like '%" + txtCarNo.Text.Trim().Replace("'", "''") + "%'";
+                strWhere += " and CarNo like ?";
+                lstValues.Add("%" + txtCarNo.Text.Trim() + "%");
             }
-            dgvRecord.DataSource = bll_Standard.GetList(strWhere).Tables[0];
+            dgvRecord.DataSource = bll_Standard.GetList(strWhere, Parameters()).Tables[0];
+        }
+
+        /// <summary>
+        /// 当前查询条件的参数（每条命令各用一组新的）
+        /// </summary>
+        private OleDbParameter[] Parameters()
+        {
+            return lstValues.ConvertAll(s => new OleDbParameter("@Value", OleDbType.VarChar) { Value = s }).ToArray();
         }
 
         /// <summary>
@@ -74,7 +87,7 @@ namespace ValdaDex
         /// </summary>
         private void btnSumReport_Click(object sender, EventArgs e)
         {
-            new frmSumReport(strWhere).ShowDialog();
+            new frmSumReport(strWhere, Parameters()).ShowDialog();
         }
         #endregion
     }

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Text;
 using System.Data.SqlClient;
+using System.Data.OleDb;
 using System.Configuration;
 using zhimeisoft.CZGL.Library;
 
@@ -22,7 +23,7 @@ namespace ValdaDex
             InitializeComponent();
         }
 
-        public frmSumReport(string strSql)
+        public frmSumReport(string strSql, params OleDbParameter[] cmdParms)
         {
             InitializeComponent();
 
@@ -35,7 +36,7 @@ namespace ValdaDex
 
             //称重记录都在Access库中
             ds = new CYDZDataSet();
-            ds.Tables[0].Load(DBUtility.DbHelperOleDb.Query(strSql1.ToString()).Tables[0].CreateDataReader());
+            ds.Tables[0].Load(DBUtility.DbHelperOleDb.Query(strSql1.ToString(), cmdParms).Tables[0].CreateDataReader());
 
             //获取参数
             ini = new OperateIni(Application.StartupPath + @"\Systems.dll");
