@@ -47,6 +47,9 @@ namespace ValdaDex.Tests
             car.CarTare = 16m;
             bll.Update(car);
             Assert.Equal(16m, bll.GetCar("鲁A12345").CarTare);
+            bll.Add(new Model.CarAccount { CarAccountID = "000000000000001", CarNo = "鲁A54321", RegTime = DateTime.Now });
+            bll.Delete("000000000000001");
+            Assert.Null(bll.GetCar("鲁A54321"));
         }
 
         [Fact]
@@ -78,6 +81,9 @@ namespace ValdaDex.Tests
             Model.Transport t = bll.GetModel(id);
             Assert.Equal("顺达运输", t.TransportName);
             Assert.Equal("SDYS", t.TransportCode);
+            t.TransportName = "顺达物流";
+            bll.Update(t);
+            Assert.Equal("顺达物流", bll.GetModel(id).TransportName);
             Assert.Equal(id + 1, bll.Add(new Model.Transport { TransportName = "快运", TransportCode = "KY" }));
         }
     }

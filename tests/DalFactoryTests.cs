@@ -39,7 +39,7 @@ namespace ValdaDex.Tests
             try
             {
                 var run = (SqlServerRoundTrip)domain.CreateInstanceAndUnwrap(typeof(SqlServerRoundTrip).Assembly.FullName, typeof(SqlServerRoundTrip).FullName);
-                Assert.Equal(new[] { "Alarm 作弊信号", "CarAccount 鲁A12345 15.2", "Contract 70", "Goods 水泥 320.5", "Guest 甲方", "IcInfo 0001", "OperationLog admin", "ReceiveUnit 乙厂",
+                Assert.Equal(new[] { "Alarm 作弊信号", "CarAccount 鲁A12345 15.2", "Contract 70", "Goods 水泥 320.5", "Guest 甲方", "IcInfo 0001", "OperationLog 1 admin", "ReceiveUnit 乙厂",
                     "Standard 鲁A12345 45.5", "SupplyUnit 甲矿", "Transport 2 顺达运输", "TruckType 半挂车", "User 张三 123" }, run.Run());
             }
             finally
@@ -78,8 +78,8 @@ namespace ValdaDex.Tests
             ic.Add(new IcInfo { strIcCode = "IC0001", strCyNum = "0001", datSendTime = DateTime.Now, datRecycleTime = DateTime.Now, datRegTime = DateTime.Now });
             list.Add("IcInfo " + ic.GetModel("IC0001").strCyNum);
             IOperationLog log = DataAccess.CreateOperationLog();
-            log.Add(new OperationLog { OperationLogID = "000000000000001", OperatorName = "admin", OperationTime = DateTime.Now });
-            list.Add("OperationLog " + log.GetModel("000000000000001").OperatorName);
+            int added = log.Add(new OperationLog { OperationLogID = "000000000000001", OperatorName = "admin", OperationTime = DateTime.Now });
+            list.Add("OperationLog " + added + " " + log.GetModel("000000000000001").OperatorName);
             IReceiveUnit receive = DataAccess.CreateReceiveUnit();
             receive.Add(new ReceiveUnit { ReceiveUnitID = "0001", ReceiveUnitName = "乙厂" });
             list.Add("ReceiveUnit " + receive.GetModel("0001").ReceiveUnitName);

@@ -35,6 +35,9 @@ namespace ValdaDex.Tests
             standard.Delete(today + "003");
             standard.Add(new Model.Standard { SerialNumber = "20200101009", IsCancel = "1" });
             Assert.Equal(today + "001", standard.AutoCreateSn());
+            standard.Add(new Model.Standard { SerialNumber = today + "999", IsCancel = "1" });
+            standard.Add(new Model.Standard { SerialNumber = today + "1000", IsCancel = "1" });
+            Assert.Equal(today + "1001", standard.AutoCreateSn());
         }
 
         [Fact]
@@ -51,8 +54,15 @@ namespace ValdaDex.Tests
             cars.Update(car);
             Assert.Equal(at.AddHours(5), cars.GetCar("鲁B1").RegTime);
             var logs = new Bll.OperationLog();
-            logs.Add(new Model.OperationLog { OperationLogID = "1", OperationTime = at });
+            Assert.Equal(1, logs.Add(new Model.OperationLog { OperationLogID = "1", OperationTime = at }));
             Assert.Equal(at, logs.GetModel("1").OperationTime);
+            Model.OperationLog log = logs.GetModel("1");
+            log.OperationTime = at.AddDays(1);
+            logs.Update(log);
+            Assert.Equal(at.AddDays(1), logs.GetModel("1").OperationTime);
+            var guests = new Bll.Guest();
+            guests.Add(new Model.Guest { strGuestCode = "000000000001", strGuestName = "甲", datRegTime = at });
+            Assert.Equal(at, guests.GetModel("000000000001").datRegTime);
         }
     }
 }

@@ -156,7 +156,7 @@ namespace ValdaDex.AccessDal
 			strSql.Append("delete from CarAccount ");
 			strSql.Append(" where CarAccountID=@CarAccountCode ");
 			OleDbParameter[] parameters = {
-					new OleDbParameter("@CarAccountCode",  OleDbType.VarChar,12)			};
+					new OleDbParameter("@CarAccountCode",  OleDbType.VarChar,20)			};
 			parameters[0].Value = CarAccountID;
 
 			return  DbHelperOleDb.ExecuteSql(strSql.ToString(),parameters);

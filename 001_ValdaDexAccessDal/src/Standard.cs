@@ -36,7 +36,7 @@ namespace ValdaDex.AccessDal
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select top 1 * from Standard ");
-            strSql.Append(" order by SerialNumber desc");
+            strSql.Append(" order by Mid(SerialNumber,1,8) desc,Len(SerialNumber) desc,SerialNumber desc");
 
             if (DbHelperOleDb.GetSingle(strSql.ToString()) != null)
             {

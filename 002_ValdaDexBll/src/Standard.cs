@@ -53,10 +53,10 @@ namespace ValdaDex.Bll
                 string strNowDate = strCurDate.Substring(0, 8);
                 if (strCompilateDate == strNowDate)
                 {
-                    // On the same day the counter is the three digits after the date plus one, so
+                    // On the same day the counter is all the digits after the date plus one, so
                     // "...007" becomes "...008". After 999 the "000" format widens to four digits,
-                    // and the next call reads only three of them back.
-                    iIndex = Convert.ToInt64(strLastNum.Substring(8, 3))+1;
+                    // and the data layer returns the longest number of the day as the last one.
+                    iIndex = Convert.ToInt64(strLastNum.Substring(8))+1;
                     strCreateSn = strCurDate + iIndex.ToString("000");
                 }
                 else

@@ -156,7 +156,7 @@ namespace ValdaDex.SqlServerDal
 			strSql.Append("delete from CarAccount ");
 			strSql.Append(" where CarAccountID=@CarAccountCode ");
 			SqlParameter[] parameters = {
-					new SqlParameter("@CarAccountCode",  SqlDbType.VarChar,12)			};
+					new SqlParameter("@CarAccountCode",  SqlDbType.VarChar,20)			};
 			parameters[0].Value = CarAccountID;
 
 			return  DbHelperSQL.ExecuteSql(strSql.ToString(),parameters);
