@@ -174,6 +174,18 @@ namespace ValdaDex.Tests
         }
 
         [Fact]
+        public void SharedMemory_WeightWrittenIsReadBack_ClearedToZero()
+        {
+            new SharedMemory().MemorySendData("12.5");
+            SharedMemory memory = new SharedMemory();
+            memory.ReadFromMemory();
+            Assert.Equal(12.5, memory.WeightDate);
+            memory.ClearMemory();
+            memory.ReadFromMemory();
+            Assert.Equal(0, memory.WeightDate);
+        }
+
+        [Fact]
         public void StartDateAfterEndDateIsRefused()
         {
             AddAlarms();

@@ -50,11 +50,11 @@ namespace WireLessAlarmService
             }
             else if (str != "")
             {
-                string str4 = str.Substring(6, 2);
-                string str5 = sql.Substring(4, 2);
+                string str4 = str.Substring(ClientID.Length, 6);
+                string str5 = sql;
                 if (str4 == str5)
                 {
-                    num = Convert.ToInt64(str.Substring(8, 3)) + 1L;
+                    num = Convert.ToInt64(str.Substring(ClientID.Length + 6, 3)) + 1L;
                     str3 = ClientID + sql + num.ToString("000");
                 }
                 else

@@ -242,6 +242,7 @@ namespace WireLessAlarmService
                     rgkRun.DeleteValue(strAppName, true);
                     blnReturn = false;
                 }
+                rgkRun.Close();
             }
             catch (Exception ex)
             {
@@ -259,8 +260,10 @@ namespace WireLessAlarmService
             RegistryKey localMachine = Registry.LocalMachine;
             string strSubKey = @"Software\Microsoft\Windows\CurrentVersion\Run";
             // Checks the fixed value name "WireLessAlarm", whatever strAppName IsAutoRun was
-            // given. OpenSubKey returns null if the Run key cannot be opened.
-            object obj = localMachine.OpenSubKey(strSubKey).GetValue("WireLessAlarm");
+            // given. OpenSubKey returns null if the Run key cannot be opened: then nothing is set.
+            RegistryKey rgkRun = localMachine.OpenSubKey(strSubKey);
+            object obj = rgkRun == null ? null : rgkRun.GetValue("WireLessAlarm");
+            if (rgkRun != null) rgkRun.Close();
             if (obj == null)
             {
                 return false;

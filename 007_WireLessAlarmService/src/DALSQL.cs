@@ -232,20 +232,19 @@ namespace WireLessAlarmService
             else
             {
                 string EndStr = strAlarmInfoCodeTemp;
-                // Characters 8 and 9 of the stored code are compared with today's day-of-month
-                // digits. The stored code must be at least 10 characters long, or Substring
+                // The eight date characters after the client code are compared with today's
+                // date. The stored code must hold the client code and the date, or Substring
                 // throws.
-                string DBDateTime = EndStr.Substring(8, 2);
-                string DateTime = strAI_DATETIME.Substring(6, 2);
+                string DBDateTime = EndStr.Substring(strAlarmi_CLIENT.Length, 8);
+                string DateTime = strAI_DATETIME;
 
-                // If the days match, the sequence continues. For example, stored characters 10 to
-                // 14 "00012" give 13, formatted as "00013". This path needs at least 15
-                // characters.
+                // If the dates match, the sequence continues. For example, the five stored
+                // characters after the date "00012" give 13, formatted as "00013".
                 if (DBDateTime == DateTime)
                 {
                     // A sequence above 99999 formats to six digits, because "00000" only pads and
                     // never truncates.
-                    intAlarmInfoSN = Convert.ToInt64(EndStr.Substring(10, 5)) + 1;
+                    intAlarmInfoSN = Convert.ToInt64(EndStr.Substring(strAlarmi_CLIENT.Length + 8, 5)) + 1;
                     strAlarmInfoCode = strAlarmi_CLIENT + strAI_DATETIME + intAlarmInfoSN.ToString("00000");
                     return strAlarmInfoCode;
                 }

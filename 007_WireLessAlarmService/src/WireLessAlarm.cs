@@ -237,11 +237,11 @@ namespace WireLessAlarmService
         /// Field order and SizeConst values define the native mail record, which DHDEV_NET_CFG
         /// embeds by value.
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 16, ArraySubType = UnmanagedType.ByValTStr)]		// 邮件服务的IP地址         
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]		// 邮件服务的IP地址         
         public byte[] sMailIPAddr;
         public ushort wMailPort;		// 邮件服务的端口
         public ushort wReserved;
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 128, ArraySubType = UnmanagedType.ByValTStr)]// 邮件发送者的地址
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 128)]// 邮件发送者的地址
         public byte[] sSenderAddr;
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
         public byte[] sUserName; 	// 用户名，即上面邮箱名
@@ -400,7 +400,7 @@ namespace WireLessAlarmService
         /// <returns></returns>
         [DllImport("Kernel32.dll", CharSet = CharSet.Auto, SetLastError = true)]
         private static extern IntPtr CreateFileMapping(
-            uint hFile,               // handle to file            
+            IntPtr hFile,             // handle to file            
             IntPtr lpAttributes,      // security options
             uint flProtect,           // protection for mapping object
             uint dwMaximumSizeHigh,   // high-order object size
@@ -482,7 +482,7 @@ namespace WireLessAlarmService
                 // process has already created a mapping under this name, the existing object is
                 // opened and the size argument is ignored, so both sides share one block.
                 G_MemoryFileHandle = CreateFileMapping(
-                    unchecked((uint)-1),  // use paging file
+                    new IntPtr(-1),  // use paging file
                     IntPtr.Zero,             // default security 
                     0x04,            // read/write access
                     0,               // max. object size 
@@ -499,7 +499,7 @@ namespace WireLessAlarmService
                 }
                 if (G_HWeight != IntPtr.Zero)
                 {
-                    int hMap = G_HWeight.ToInt32();
+                    long hMap = G_HWeight.ToInt64();
 
                     // The value is read from byte offset 8 of the view. The companion service must
                     // put its double at the same offset, and MemorySendData and ClearMemory write
@@ -525,7 +525,7 @@ namespace WireLessAlarmService
                 if (G_MemoryFileHandle == IntPtr.Zero)
                 {
                     G_MemoryFileHandle = CreateFileMapping(
-                        unchecked((uint)-1),  // use paging file
+                        new IntPtr(-1),  // use paging file
                         IntPtr.Zero,             // default security 
                         0x04,            // read/write access
                         0,               // max. object size 
@@ -541,7 +541,7 @@ namespace WireLessAlarmService
                     }
                     if (G_HWeight != IntPtr.Zero)
                     {
-                        int Map = G_HWeight.ToInt32();
+                        long Map = G_HWeight.ToInt64();
 
                         // The double is boxed and its 8 bytes go to offset 8, the slot
                         // ReadFromMemory reads.
@@ -568,7 +568,7 @@ namespace WireLessAlarmService
                 if (G_MemoryFileHandle == IntPtr.Zero)
                 {
                     G_MemoryFileHandle = CreateFileMapping(
-                        unchecked((uint)-1),  // use paging file
+                        new IntPtr(-1),  // use paging file
                         IntPtr.Zero,             // default security 
                         0x04,            // read/write access
                         0,               // max. object size 
@@ -583,7 +583,7 @@ namespace WireLessAlarmService
                     }
                     if (G_HWeight != IntPtr.Zero)
                     {
-                        int Map = G_HWeight.ToInt32();
+                        long Map = G_HWeight.ToInt64();
                         // G_Weitht was just zeroed, so this writes 0.0 into the shared slot at
                         // offset 8.
                         Marshal.StructureToPtr(this.G_Weitht, (IntPtr)(Map + 8), true);

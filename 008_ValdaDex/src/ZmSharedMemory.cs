@@ -20,7 +20,7 @@ namespace ValdaDex
             [DllImport("kernel32.dll", CharSet = CharSet.Auto, SetLastError = true)]
             private static extern IntPtr OpenFileMapping(Int32 dwDesiredAccess, bool bInheritHandle, string lpName);
             [DllImport("Kernel32.dll", CharSet = CharSet.Auto, SetLastError = true)]
-            private static extern IntPtr CreateFileMapping(uint hFile, IntPtr lpAttributes, uint flProtect, uint dwMaximumSizeHigh, uint dwMaximumSizeLow, string lpName);
+            private static extern IntPtr CreateFileMapping(IntPtr hFile, IntPtr lpAttributes, uint flProtect, uint dwMaximumSizeHigh, uint dwMaximumSizeLow, string lpName);
             [DllImport("Kernel32.dll")]
             private static extern IntPtr MapViewOfFile(IntPtr hFileMappingObject, uint dwDesiredAccess, uint dwFileOffsetHigh, uint dwFileOffsetLow, uint dwNumberOfBytesToMap);
             [DllImport("Kernel32.dll", CharSet = CharSet.Auto, SetLastError = true)]
@@ -56,11 +56,11 @@ namespace ValdaDex
                 //从共享内存中读取计量，并设置。
                 if (G_MemoryFileHandle == IntPtr.Zero)
                 {
-                    // Passing uint.MaxValue as the file handle backs the mapping with the paging
+                    // Passing -1 (all ones) as the file handle backs the mapping with the paging
                     // file rather than a disk file. Protection 4 requests read/write access. If
                     // the companion program already created a mapping with this name, this call
                     // opens that mapping instead.
-                    G_MemoryFileHandle = CreateFileMapping(uint.MaxValue, IntPtr.Zero, 4, 0, 8, "EvbeRixSoft");
+                    G_MemoryFileHandle = CreateFileMapping(new IntPtr(-1), IntPtr.Zero, 4, 0, 8, "EvbeRixSoft");
                 }
                 // If the mapping cannot be made, the method returns and WeightDate keeps its
                 // previous value rather than becoming zero.
@@ -98,7 +98,7 @@ namespace ValdaDex
                 {
                     if (G_MemoryFileHandle == IntPtr.Zero)
                     {
-                        G_MemoryFileHandle = CreateFileMapping(uint.MaxValue, IntPtr.Zero, 4, 0, 8, "EvbeRixSoft");
+                        G_MemoryFileHandle = CreateFileMapping(new IntPtr(-1), IntPtr.Zero, 4, 0, 8, "EvbeRixSoft");
                     }
                     if (G_MemoryFileHandle != IntPtr.Zero)
                     {
@@ -134,7 +134,7 @@ namespace ValdaDex
                     G_Weitht.Weight = 0;
                     if (G_MemoryFileHandle == IntPtr.Zero)
                     {
-                        G_MemoryFileHandle = CreateFileMapping(uint.MaxValue, IntPtr.Zero, 4, 0, 8, "EvbeRixSoft");
+                        G_MemoryFileHandle = CreateFileMapping(new IntPtr(-1), IntPtr.Zero, 4, 0, 8, "EvbeRixSoft");
                     }
                     if (G_MemoryFileHandle == IntPtr.Zero)
                     {

@@ -12,7 +12,7 @@
 #include <unistd.h>
 
 /* 命名映射 → /dev/shm/<名称>，至少一页（调用方映射8字节却读写偏移+8处）；句柄为文件描述符+1 */
-void *CreateFileMapping(unsigned hFile, void *lpAttributes, unsigned flProtect, unsigned dwMaximumSizeHigh, unsigned dwMaximumSizeLow, const char *lpName)
+void *CreateFileMapping(void *hFile, void *lpAttributes, unsigned flProtect, unsigned dwMaximumSizeHigh, unsigned dwMaximumSizeLow, const char *lpName)
 {
     char name[256];
     struct stat st;
