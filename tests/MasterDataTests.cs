@@ -172,6 +172,22 @@ namespace ValdaDex.Tests
         }
 
         [Fact]
+        public void ReceiveUnit_EditSaved_NextSaveAddsANewUnit()
+        {
+            var bll = new Bll.ReceiveUnit();
+            bll.Add(new Model.ReceiveUnit { ReceiveUnitID = "0001", ReceiveUnitName = "乙厂", ReceiveUnitCode = "YC" });
+            var form = new frmAddReceiveUnit("0001");
+            form.Show();
+            Assert.Equal("乙厂", Field<TextBox>(form, "txtRecName").Text);
+            Set(form, "txtRecName", "丙厂");
+            Click(form, "btnSave");
+            Set(form, "txtRecName", "丁厂");
+            Click(form, "btnSave");
+            Assert.Equal(new[] { "丙厂", "丁厂" }, new[] { bll.GetModel("0001").ReceiveUnitName, bll.GetModel("0002").ReceiveUnitName });
+            form.Dispose();
+        }
+
+        [Fact]
         public void Queries_FindANameWithAQuote()
         {
             DateTime now = DateTime.Now;

@@ -71,7 +71,7 @@ namespace ValdaDex.Tests
         void Weigh(decimal decWet)
         {
             new ZmSharedMemory().MemorySendData(decWet.ToString());
-            Call("tmrShareMemory_Tick");
+            for (int i = 0; i < 5; i++) Call("tmrShareMemory_Tick");//连续 5 次读数相同才稳定
             Call("btnGetWet_Click");
         }
 
@@ -104,6 +104,10 @@ namespace ValdaDex.Tests
             F<TextBox>("txtSupplyUnit").Text = "甲公司";
             F<TextBox>("txtReceiveUnit").Text = "乙公司";
             F<ComboBox>("cmbTruckType").SelectedIndex = 0;
+            new ZmSharedMemory().MemorySendData("30");
+            Call("tmrShareMemory_Tick");
+            Call("btnGetWet_Click");
+            Assert.Equal("提示信息：【表头数据不稳定，不能采集数据】", F<Label>("lblInfo").Text);
             Model.Standard rec = First("鲁A12345", 30m);
             Assert.Equal(new object[] { "1", 30m, "水泥", "甲公司", "乙公司", "重型", "admin" },
                 new object[] { rec.IsCancel, rec.FirstWeight, rec.GoodName, rec.SupplyUnit, rec.ReceiveUnit, rec.strTruckType, rec.OpManFirst });
@@ -195,6 +199,15 @@ namespace ValdaDex.Tests
             Save();
             Assert.Equal("2", bll.GetStandardFromSerialNumber(open.SerialNumber).IsCancel);
             Assert.Matches("^0+$", File.ReadAllText(strCard));
+            //二次过磅时卡已不在读卡器上：记录已保存，界面清空，再保存不会重复过磅
+            Call("btnIC_Click");
+            open = First("鲁B54321", 28m);
+            Call("btnIC_Click");
+            Weigh(11m);
+            File.Delete(strCard);
+            Save();
+            Assert.Equal("2", bll.GetStandardFromSerialNumber(open.SerialNumber).IsCancel);
+            Assert.Equal(new[] { "", "请放入初始称重时发放的IC卡..." }, new[] { F<TextBox>("txtSerialNumber").Text, F<Label>("lblInfo").Text });
         }
 
         [Fact]

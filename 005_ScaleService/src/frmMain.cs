@@ -335,7 +335,7 @@ namespace ScaleService
 				try
 				{
 					decimal decWeightCount = decimal.Parse(getMSComm.GetMSCommData());
-					this.ledWeightData.Text = getMSComm.GetMSCommData();
+					this.ledWeightData.Text = decWeightCount.ToString();
 					this.ledWeightData.LEDText = decWeightCount.ToString();
 					// WeightData is what tmrSendData publishes every 200 ms.
 					this.WeightData = this.ledWeightData.Text;

@@ -82,6 +82,7 @@ namespace ValdaDex
                 {
                     lblInfo.Text = "提示信息：收货单位【" + model.ReceiveUnitName + "】修改成功";
                     this.ClearText();
+                    strRecID = null;  //修改完成，再保存即添加
                 }
                 else
                 {

@@ -84,6 +84,7 @@ namespace ValdaDex
                 {
                     lblInfo.Text = "提示信息：供货单位【" + model.SupplyUnitName + "】修改成功";
                     this.ClearText();
+                    strSuppiyID = null;  //修改完成，再保存即添加
                 }
                 else
                 {

@@ -850,6 +850,7 @@ namespace ValdaDex
             e.Graphics.DrawLine(p, GetPoint((decimal)16.2 - decX, (decimal)3.5 - decY), GetPoint((decimal)16.2 - decX, (decimal)5.5 - decY));
             e.Graphics.DrawLine(p, GetPoint((decimal)17.8 - decX, (decimal)3.5 - decY), GetPoint((decimal)17.8 - decX, (decimal)5.5 - decY));
             e.Graphics.DrawLine(p, GetPoint((decimal)19.8 - decX, (decimal)2.5 - decY), GetPoint((decimal)19.8 - decX, (decimal)5.5 - decY));
+            p.Dispose();
             // Texts are drawn from the label captions, not from the model, so the page shows
             // whatever frmPoundPrint_Load put into the labels. Printing before Load has run would
             // output the designer sample texts.

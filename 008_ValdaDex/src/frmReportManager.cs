@@ -45,7 +45,7 @@ namespace ValdaDex
                         if (File.Exists(strfile))
                         {
                             FileInfo f = new FileInfo(strfile);
-                            string strSize = f.Length.ToString() + "kb";
+                            string strSize = Math.Ceiling(f.Length / 1024.0).ToString() + "kb";
                             string strUpDate = f.LastWriteTime.ToString();
                             string strOtName = f.Extension;
                             string strFileInfo = f.Name;

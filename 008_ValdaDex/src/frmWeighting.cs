@@ -761,6 +761,9 @@ namespace ValdaDex
                             //验证IC卡是否存在
                             if (IC.SeekCard() == "0")
                             {
+                                // The record is already saved: the form is cleared, so a second save
+                                // does not weigh it again.
+                                btnRefresh_Click(sender, e);
                                 lblInfo.Text = "请放入初始称重时发放的IC卡...";
                                 IC.CloseIC();
                                 return;
@@ -1021,11 +1024,11 @@ namespace ValdaDex
                         {
                             try
                             {
-                                // Exceptions from save are swallowed here, so a bad number in a
-                                // box does nothing visible on F3.
+                                // An exception from save, such as a bad number in a box, is
+                                // reported as a failed save.
                                 btnSave_Click(null, null);
                             }
-                            catch { }
+                            catch { lblInfo.Text = "提示信息：保存失败"; }
                         }
                         finally
                         {
@@ -1298,10 +1301,9 @@ namespace ValdaDex
             {
                 try
                 {
-                    // The reader is queried more than once per tick. The value shown may come from
-                    // a later query than the one parsed.
+                    // The value shown is the one parsed and judged below.
                     decimal str = decimal.Parse(getMSComm.GetMSCommData());
-                    txtWeight.Text = getMSComm.GetMSCommData();
+                    txtWeight.Text = str.ToString();
                     weightData = txtWeight.Text;
                     //判断当前重量与上一次的重量比较
                     if (PreviousValue == str)
@@ -1468,9 +1470,13 @@ namespace ValdaDex
         {
             AlarmInfo();
             zmsharememory.ReadFromMemory();
-            // In this mode, the stability markers are never updated, because that check only runs
-            // in the serial tick.
             txtWeight.Text = zmsharememory.WeightDate.ToString();
+            //与串口方式相同：连续 StedayNumber 次读数相同才算稳定
+            decimal decWet = (decimal)zmsharememory.WeightDate;
+            Current_SteadyNumber = PreviousValue == decWet ? Math.Min(Current_SteadyNumber + 1, StedayNumber) : 1;
+            PreviousValue = decWet;
+            pbGreen.Visible = Current_SteadyNumber >= StedayNumber;
+            pbRed.Visible = !pbGreen.Visible;
         }
         #endregion
 
@@ -1973,6 +1979,8 @@ namespace ValdaDex
                 myImg.Save(strSavePath + strPicName + ".JPEG", System.Drawing.Imaging.ImageFormat.Jpeg);
                 drawFont.Dispose();
                 myGraphics.Dispose();
+                brush.Dispose();
+                myImg.Dispose();
 
             }
             catch
