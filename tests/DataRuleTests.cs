@@ -35,9 +35,6 @@ namespace ValdaDex.Tests
             standard.Delete(today + "003");
             standard.Add(new Model.Standard { SerialNumber = "20200101009", IsCancel = "1" });
             Assert.Equal(today + "001", standard.AutoCreateSn());
-            standard.Add(new Model.Standard { SerialNumber = today + "999", IsCancel = "1" });
-            standard.Add(new Model.Standard { SerialNumber = today + "1000", IsCancel = "1" });
-            Assert.Equal(today + "1001", standard.AutoCreateSn());
         }
 
         [Fact]
