@@ -602,7 +602,7 @@ namespace ValdaDex.AccessDal
         /// <summary>
         /// 获得数据列表
         /// </summary>
-        public DataSet GetList1(string strWhere)
+        public DataSet GetFirstWeighingList(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select SerialNumber as 流水号,CarNo as 车牌号,FirstTime as 第一次称重时间,FirstWeight as 第一次重量,Net as 净重,MeasureUnit as 计量单位,GoodName as 货物名称,GoodOrder as 货物等级,SupplyUnit as 供货单位,ReceiveUnit as 收货单位,Transport as 运输单位,Driver as 司机,OpMan as 司磅员,IsCancel as 是否作废,PrintNumber as 打印次数,Deduct as 扣杂,Price as 单价,WeightRoomFirst as 第一次称重磅房,WeightType as 出入库 ");

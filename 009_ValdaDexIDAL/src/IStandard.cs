@@ -47,7 +47,7 @@ namespace ValdaDex.IDAL
 		/// <summary>
 		/// 列出称重记录
 		/// </summary>
-		DataSet GetList1(string strWhere);
+		DataSet GetFirstWeighingList(string strWhere);
 		#endregion  成员方法
 	}
 }
