@@ -147,7 +147,7 @@ namespace ValdaDex.Bll
         {
             // Only tickets whose IsCancel column holds '1' are listed. The value is written into
             // the filter as a quoted literal.
-            string strWhere = "" + " IsCancel='" + '1' + "'";
+            string strWhere = " IsCancel='1'";
             return dal.GetList(strWhere);
         }
         /// <summary>
