@@ -46,17 +46,16 @@ namespace ValdaDex.Bll
             }
             else
             {
-                string strLastNum = strLastSn;
                 // The first eight characters of the last number are taken as its date. A stored
                 // number shorter than eleven characters makes Substring throw here or below.
-                string strCompilateDate =strLastNum.Substring(0, 8);
+                string strLastDate =strLastSn.Substring(0, 8);
                 string strNowDate = strCurDate.Substring(0, 8);
-                if (strCompilateDate == strNowDate)
+                if (strLastDate == strNowDate)
                 {
                     // On the same day the counter is all the digits after the date plus one, so
                     // "...007" becomes "...008". After 999 the "000" format widens to four digits,
                     // and the data layer returns the longest number of the day as the last one.
-                    iIndex = Convert.ToInt64(strLastNum.Substring(8))+1;
+                    iIndex = Convert.ToInt64(strLastSn.Substring(8))+1;
                     strCreateSn = strCurDate + iIndex.ToString("000");
                 }
                 else
