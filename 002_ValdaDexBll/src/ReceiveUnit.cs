@@ -41,11 +41,9 @@ namespace ValdaDex.Bll
             }
             else
             {
-                string strWorkNum = strLastSn;
-             
                 // The last code must be entirely numeric, or Convert.ToInt64 throws. After 9999
                 // the "0000" format simply widens to five digits.
-                iIndex = Convert.ToInt64(strWorkNum) + 1;
+                iIndex = Convert.ToInt64(strLastSn) + 1;
                 strCreateSn = iIndex.ToString("0000");
                 return strCreateSn;
             }
