@@ -25,12 +25,12 @@ namespace ValdaDex.Bll
             string strLstCode = string.Empty;
             string strAutoCreateCode = string.Empty;
             //取得前一个合同编号
-            ValdaDex.Model.Contract modelCotract;
+            ValdaDex.Model.Contract modelContract;
             long iIndex = 0;
             // GetDesc returns the contract with the last code, which is taken as the highest one
             // issued.
-            modelCotract = dal.GetDesc();
-            if(modelCotract ==null)
+            modelContract = dal.GetDesc();
+            if(modelContract ==null)
             {
                 iIndex++;
                 // Contract codes are "CY-" followed by a twelve-digit zero-padded counter, so the
@@ -39,7 +39,7 @@ namespace ValdaDex.Bll
             }
             else
             {
-                strLstCode = modelCotract.strCode;
+                strLstCode = modelContract.strCode;
                 // The twelve digits after the three-character prefix are parsed and incremented,
                 // so "CY-000000000041" becomes "CY-000000000042". A stored code shorter than
                 // fifteen characters makes Substring throw.
