@@ -9,9 +9,6 @@ namespace ValdaDex.Model
 	{
 		private string striccode;
         private string strcynum;
-        /// <summary>
-        /// The member name is used as it stands by callers; renaming it breaks every reference.
-        /// </summary>
         private string strguset;
         /// <summary>
         /// Card state is free text; no transitions are enforced here.
