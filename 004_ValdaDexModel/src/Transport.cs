@@ -10,10 +10,6 @@ namespace ValdaDex.Model
 		{
 		}
 
-        /// <summary>
-        /// Fields are declared after the empty constructor; they still start as null for every new
-        /// instance.
-        /// </summary>
         private string transportid;
         private string transportname;
         private string transportcode;
