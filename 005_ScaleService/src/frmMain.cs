@@ -233,7 +233,7 @@ namespace ScaleService
 			try
 			{
 				//打开帮助文档
-				System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath.ToString() + "\\\\Help\\\\Help.chm");
+				System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\\\Help\\\\Help.chm");
 			}
 			catch
 			{
