@@ -81,8 +81,7 @@ namespace ValdaDex.SqlServerDal
 			parameters[11].Value = model.Str2;
 			parameters[12].Value = model.Str3;
 
-            int rows = DbHelperSQL.ExecuteSql(strSql.ToString(), parameters);
-            return rows;
+            return DbHelperSQL.ExecuteSql(strSql.ToString(), parameters);
 		}
 		/// <summary>
 		/// 更新一条数据
@@ -132,8 +131,7 @@ namespace ValdaDex.SqlServerDal
 			parameters[11].Value = model.Str2;
 			parameters[12].Value = model.Str3;
 
-			int rows=DbHelperSQL.ExecuteSql(strSql.ToString(),parameters);
-			return rows;
+			return DbHelperSQL.ExecuteSql(strSql.ToString(),parameters);
 		}
 
 		/// <summary>
@@ -149,8 +147,7 @@ namespace ValdaDex.SqlServerDal
 					new SqlParameter("@strGuestCode", SqlDbType.VarChar,50)			};
 			parameters[0].Value = strGuestCode;
 
-			int rows=DbHelperSQL.ExecuteSql(strSql.ToString(),parameters);
-			return rows;
+			return DbHelperSQL.ExecuteSql(strSql.ToString(),parameters);
 		}
 
 

@@ -84,8 +84,7 @@ namespace ValdaDex.SqlServerDal
 			parameters[6].Value = model.Str4;
 			parameters[7].Value = model.Str5;
 
-			int rows=DbHelperSQL.ExecuteSql(strSql.ToString(),parameters);
-            return rows;
+			return DbHelperSQL.ExecuteSql(strSql.ToString(),parameters);
 		}
 		/// <summary>
 		/// 更新一条数据
@@ -120,8 +119,7 @@ namespace ValdaDex.SqlServerDal
 			parameters[6].Value = model.Str4;
 			parameters[7].Value = model.Str5;
 
-			int rows=DbHelperSQL.ExecuteSql(strSql.ToString(),parameters);
-            return rows;
+			return DbHelperSQL.ExecuteSql(strSql.ToString(),parameters);
 		}
 
 		/// <summary>

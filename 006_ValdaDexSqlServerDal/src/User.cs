@@ -120,8 +120,7 @@ namespace ValdaDex.SqlServerDal
 			parameters[5].Value = model.Str2;
 			parameters[6].Value = model.Str3;
 
-            int rows = DbHelperSQL.ExecuteSql(strSql.ToString(), parameters);
-            return rows;
+            return DbHelperSQL.ExecuteSql(strSql.ToString(), parameters);
 		}
         public void UpdatePsw(string UserID,string UserPassword)
         {
