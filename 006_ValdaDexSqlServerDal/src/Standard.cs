@@ -490,14 +490,14 @@ namespace ValdaDex.SqlServerDal
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select  top 1 SerialNumber,CarNo,FirstTime,SecondTime,NetTime,FirstWeight,SecondWeight,Net,MeasureUnit,GoodName,GoodOrder,SupplyUnit,ReceiveUnit,Transport,Driver,OpManFirst,OpManSecond,OpMan,Memo,EdMan,EdTime,IsCancel,PrintNumber,Deduct,DecBag,DecWater,Fact,Price,SumPrice,WeightRoomFirst,WeightRoomSecond,WeightRoomNet,WeightType,strContractCode,strTruckType,str1,str2,str3,str4,str5 from Standard ");
             strSql.Append(" where IsCancel='1' and SerialNumber=@SerialNumber and str1=@str1 ");
-            SqlParameter[] paraeters={
+            SqlParameter[] parameters={
 									 new SqlParameter("@SerialNumber",SqlDbType.NVarChar,20),
                                      new SqlParameter("@str1",SqlDbType.VarChar,30)};
-            paraeters[0].Value=strSerialNumber;
-            paraeters[1].Value=strIcNumber;
+            parameters[0].Value=strSerialNumber;
+            parameters[1].Value=strIcNumber;
 
             Model.Standard model = new Model.Standard();
-            DataSet ds = DbHelperSQL.Query(strSql.ToString(), paraeters);
+            DataSet ds = DbHelperSQL.Query(strSql.ToString(), parameters);
             if (ds.Tables[0].Rows.Count > 0)
             {
                 model.SerialNumber = ds.Tables[0].Rows[0]["SerialNumber"].ToString();
