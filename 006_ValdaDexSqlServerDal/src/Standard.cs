@@ -39,7 +39,7 @@ namespace ValdaDex.SqlServerDal
             strSql.Append(" order by SerialNumber desc");
             if (DbHelperSQL.GetSingle(strSql.ToString()) != null)
             {
-                return (DbHelperSQL.GetSingle(strSql.ToString())).ToString();
+                return DbHelperSQL.GetSingle(strSql.ToString()).ToString();
             }
             return "";
         }
