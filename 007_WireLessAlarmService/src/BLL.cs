@@ -30,40 +30,39 @@ namespace WireLessAlarmService
 
         public string CreateCode(int ConnType, string ClientID)
         {
-            string str;
-            string sql = DateTime.Now.ToString("yyMMdd");
-            string str3 = "";
+            string strLastCode;
+            string strDate = DateTime.Now.ToString("yyMMdd");
+            string strCode = "";
             string strSafeClientID = (ClientID ?? "").Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("_", "[_]");
             if (this.dal.GetObject(ConnType, "select top 1 strCode from tbAlarm where strCode like '" + strSafeClientID + "%' order by strCode desc") == null)
             {
-                str = "";
+                strLastCode = "";
             }
             else
             {
-                str = Convert.ToString(this.dal.GetObject(ConnType, "select top 1 strCode from tbAlarm where strCode like '" + strSafeClientID + "%' order by strCode desc"));
+                strLastCode = Convert.ToString(this.dal.GetObject(ConnType, "select top 1 strCode from tbAlarm where strCode like '" + strSafeClientID + "%' order by strCode desc"));
             }
-            long num = 0L;
-            if (str == "")
+            long intSn = 0L;
+            if (strLastCode == "")
             {
-                num += 1;
-                str3 = ClientID + sql + num.ToString("000");
+                intSn += 1;
+                strCode = ClientID + strDate + intSn.ToString("000");
             }
-            else if (str != "")
+            else if (strLastCode != "")
             {
-                string str4 = str.Substring(ClientID.Length, 6);
-                string str5 = sql;
-                if (str4 == str5)
+                string strLastDate = strLastCode.Substring(ClientID.Length, 6);
+                if (strLastDate == strDate)
                 {
-                    num = Convert.ToInt64(str.Substring(ClientID.Length + 6, 3)) + 1L;
-                    str3 = ClientID + sql + num.ToString("000");
+                    intSn = Convert.ToInt64(strLastCode.Substring(ClientID.Length + 6, 3)) + 1L;
+                    strCode = ClientID + strDate + intSn.ToString("000");
                 }
                 else
                 {
-                    num += 1;
-                    str3 = ClientID + sql + num.ToString("000");
+                    intSn += 1;
+                    strCode = ClientID + strDate + intSn.ToString("000");
                 }
             }
-            return str3;
+            return strCode;
         }
 
         public int DeleteAlarmInfo(string strWhere)
