@@ -107,12 +107,12 @@ namespace WireLessAlarmService
 
         public bool IsConnectDatabase()
         {
-            bool flag = false;
+            bool blnConnected = false;
             if (this.dal.IsConnectedClient() && this.dal.IsConnectedServer())
             {
-                flag = true;
+                blnConnected = true;
             }
-            return flag;
+            return blnConnected;
         }
 
         public bool IsUnLocak(int ConnType, string strClientCode)
