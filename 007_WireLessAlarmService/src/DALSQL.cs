@@ -567,8 +567,7 @@ namespace WireLessAlarmService
         /// </summary>
         public DataSet QuerySignalAddress(string strWhere)
         {
-            DataSet ds = GetDataSet(Program.ConnType, "SELECT * FROM tbSignalAddress" + Where(strWhere));
-            return ds;
+            return GetDataSet(Program.ConnType, "SELECT * FROM tbSignalAddress" + Where(strWhere));
         }
 
         /// <summary>
@@ -576,8 +575,7 @@ namespace WireLessAlarmService
         /// </summary>
         public int DeleteSignalAddress(string strWhere)
         {
-            int intReturn = ExecuteSQL(Program.ConnType, "DELETE FROM tbSignalAddress" + Where(strWhere));
-            return intReturn;
+            return ExecuteSQL(Program.ConnType, "DELETE FROM tbSignalAddress" + Where(strWhere));
         }
         #endregion
 
@@ -626,8 +624,7 @@ namespace WireLessAlarmService
         /// </summary>
         public DataSet QuerySwitchRecord(string strWhere)
         {
-            DataSet ds = GetDataSet(Program.ConnType, "SELECT * FROM tbSwitchRecord" + Where(strWhere));
-            return ds;
+            return GetDataSet(Program.ConnType, "SELECT * FROM tbSwitchRecord" + Where(strWhere));
         }
 
         /// <summary>
@@ -635,8 +632,7 @@ namespace WireLessAlarmService
         /// </summary>
         public int DeleteSwitchRecord(string strWhere)
         {
-            int intReturn = ExecuteSQL(Program.ConnType, "DELETE FROM tbSwitchRecord" + Where(strWhere));
-            return intReturn;
+            return ExecuteSQL(Program.ConnType, "DELETE FROM tbSwitchRecord" + Where(strWhere));
         }
 
         /// <summary>
@@ -735,8 +731,7 @@ namespace WireLessAlarmService
         /// </summary>
         public DataSet QueryAlarmInfo(string strWhere)
         {
-            DataSet ds = GetDataSet(Program.ConnType, "SELECT * FROM tbAlarmInfo" + Where(strWhere));
-            return ds;
+            return GetDataSet(Program.ConnType, "SELECT * FROM tbAlarmInfo" + Where(strWhere));
         }
 
         /// <summary>
@@ -744,8 +739,7 @@ namespace WireLessAlarmService
         /// </summary>
         public int DeleteAlarmInfo(string strWhere)
         {
-            int intReturn = ExecuteSQL(Program.ConnType, "DELETE FROM tbAlarmInfo" + Where(strWhere));
-            return intReturn;
+            return ExecuteSQL(Program.ConnType, "DELETE FROM tbAlarmInfo" + Where(strWhere));
         }
         #endregion
     }
