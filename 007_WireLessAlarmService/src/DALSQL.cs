@@ -236,11 +236,10 @@ namespace WireLessAlarmService
                 // date. The stored code must hold the client code and the date, or Substring
                 // throws.
                 string DBDateTime = EndStr.Substring(strAlarmi_CLIENT.Length, 8);
-                string DateTime = strAI_DATETIME;
 
                 // If the dates match, the sequence continues. For example, the five stored
                 // characters after the date "00012" give 13, formatted as "00013".
-                if (DBDateTime == DateTime)
+                if (DBDateTime == strAI_DATETIME)
                 {
                     // A sequence above 99999 formats to six digits, because "00000" only pads and
                     // never truncates.
