@@ -41,7 +41,7 @@ namespace ValdaDex.Tests
         {
             ZmSharedMemory memory = new ZmSharedMemory();
             memory.ReadFromMemory();
-            return memory.WeightDate;
+            return memory.WeightData;
         }
 
         [Fact]

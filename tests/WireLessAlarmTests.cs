@@ -179,10 +179,10 @@ namespace ValdaDex.Tests
             new SharedMemory().MemorySendData("12.5");
             SharedMemory memory = new SharedMemory();
             memory.ReadFromMemory();
-            Assert.Equal(12.5, memory.WeightDate);
+            Assert.Equal(12.5, memory.WeightData);
             memory.ClearMemory();
             memory.ReadFromMemory();
-            Assert.Equal(0, memory.WeightDate);
+            Assert.Equal(0, memory.WeightData);
         }
 
         [Fact]

@@ -362,10 +362,10 @@ namespace WireLessAlarmService
         private IntPtr G_MemoryFileHandle;
         private IntPtr G_HWeight;
         /// <summary>
-        /// This holds the last value read by ReadFromMemory or assigned through WeightDate.
+        /// This holds the last value read by ReadFromMemory or assigned through WeightData.
         /// MemorySendData and ClearMemory do not update it.
         /// </summary>
-        private double weightDate;
+        private double weightData;
         #region 内存操作API
         // 读取与创建内存文件共享的API函数 
         // Internal constant declared to make code more readable.
@@ -457,7 +457,7 @@ namespace WireLessAlarmService
         /// <summary>
         /// 重量数据结构	
         /// </summary>
-        private structWeight G_Weitht = new structWeight();
+        private structWeight G_Weight = new structWeight();
         private struct structWeight
         {
             public double Weight;			//重量值	
@@ -465,17 +465,17 @@ namespace WireLessAlarmService
 
 
         public SharedMemory() { }
-        public double WeightDate
+        public double WeightData
         {
-            set { weightDate = value; }
-            get { return weightDate; }
+            set { weightData = value; }
+            get { return weightData; }
         }
         public void ReadFromMemory()
         {
-            // G_Weitht is reset first, so it stays 0 when no mapping or view can be obtained.
-            // weightDate is only assigned on a successful read, so it keeps its previous value in
+            // G_Weight is reset first, so it stays 0 when no mapping or view can be obtained.
+            // weightData is only assigned on a successful read, so it keeps its previous value in
             // that case.
-            this.G_Weitht.Weight = 0;
+            this.G_Weight.Weight = 0;
             if (G_MemoryFileHandle == IntPtr.Zero)
             {
                 // An all-ones file handle makes the paging file back the object. If another
@@ -504,8 +504,8 @@ namespace WireLessAlarmService
                     // The value is read from byte offset 8 of the view. The companion service must
                     // put its double at the same offset, and MemorySendData and ClearMemory write
                     // to this same slot.
-                    this.G_Weitht = (structWeight)Marshal.PtrToStructure((IntPtr)(hMap + 8), typeof(structWeight));
-                    weightDate = this.G_Weitht.Weight;
+                    this.G_Weight = (structWeight)Marshal.PtrToStructure((IntPtr)(hMap + 8), typeof(structWeight));
+                    weightData = this.G_Weight.Weight;
                 }
             }
         }
@@ -564,7 +564,7 @@ namespace WireLessAlarmService
             {
                 // A stored 0 is the marker the GUI treats as nothing to read. A real weight of
                 // exactly 0 therefore looks the same as a cleared slot.
-                this.G_Weitht.Weight = 0;
+                this.G_Weight.Weight = 0;
                 if (G_MemoryFileHandle == IntPtr.Zero)
                 {
                     G_MemoryFileHandle = CreateFileMapping(
@@ -584,9 +584,9 @@ namespace WireLessAlarmService
                     if (G_HWeight != IntPtr.Zero)
                     {
                         long Map = G_HWeight.ToInt64();
-                        // G_Weitht was just zeroed, so this writes 0.0 into the shared slot at
+                        // G_Weight was just zeroed, so this writes 0.0 into the shared slot at
                         // offset 8.
-                        Marshal.StructureToPtr(this.G_Weitht, (IntPtr)(Map + 8), true);
+                        Marshal.StructureToPtr(this.G_Weight, (IntPtr)(Map + 8), true);
                     }
                 }
             }

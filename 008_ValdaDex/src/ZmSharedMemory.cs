@@ -32,18 +32,18 @@ namespace ValdaDex
 
             #endregion
 
-            private structWeight G_Weitht = new structWeight();
+            private structWeight G_Weight = new structWeight();
             private IntPtr G_MemoryFileHandle = new IntPtr();
             private IntPtr G_HWeight = new IntPtr();
             public ZmSharedMemory()
             { }
-            private double weightDate;
-            public double WeightDate
+            private double weightData;
+            public double WeightData
             {
-                get { return weightDate; }
+                get { return weightData; }
                 set
                 {
-                    weightDate = value;
+                    weightData = value;
                 }
             }
             /// <summary>
@@ -52,7 +52,7 @@ namespace ValdaDex
             public void ReadFromMemory()
             {
                 long IntnumData;
-                G_Weitht.Weight = 0;
+                G_Weight.Weight = 0;
                 //从共享内存中读取计量，并设置。
                 if (G_MemoryFileHandle == IntPtr.Zero)
                 {
@@ -62,7 +62,7 @@ namespace ValdaDex
                     // opens that mapping instead.
                     G_MemoryFileHandle = CreateFileMapping(new IntPtr(-1), IntPtr.Zero, 4, 0, 8, "EvbeRixSoft");
                 }
-                // If the mapping cannot be made, the method returns and WeightDate keeps its
+                // If the mapping cannot be made, the method returns and WeightData keeps its
                 // previous value rather than becoming zero.
                 if (G_MemoryFileHandle == IntPtr.Zero)
                 {
@@ -81,8 +81,8 @@ namespace ValdaDex
                 IntnumData = G_HWeight.ToInt64();
                 // The weight is read 8 bytes past the view base. The writer methods use the same
                 // offset, so both sides must keep this layout.
-                G_Weitht = (structWeight)Marshal.PtrToStructure((IntPtr)(IntnumData + 8), typeof(structWeight));//结构体要初始化赋值
-                weightDate = G_Weitht.Weight;
+                G_Weight = (structWeight)Marshal.PtrToStructure((IntPtr)(IntnumData + 8), typeof(structWeight));//结构体要初始化赋值
+                weightData = G_Weight.Weight;
             }
 
             /// <summary>
@@ -131,7 +131,7 @@ namespace ValdaDex
                 {
                     // The zero stored here is the value written out below, which resets the shared
                     // weight.
-                    G_Weitht.Weight = 0;
+                    G_Weight.Weight = 0;
                     if (G_MemoryFileHandle == IntPtr.Zero)
                     {
                         G_MemoryFileHandle = CreateFileMapping(new IntPtr(-1), IntPtr.Zero, 4, 0, 8, "EvbeRixSoft");
@@ -150,7 +150,7 @@ namespace ValdaDex
                     }
                     long i = G_HWeight.ToInt64();
 
-                    Marshal.StructureToPtr(G_Weitht, (IntPtr)(i + 8), true);
+                    Marshal.StructureToPtr(G_Weight, (IntPtr)(i + 8), true);
                 }
                 catch (Exception ex)
                 {

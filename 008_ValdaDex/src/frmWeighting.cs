@@ -1470,9 +1470,9 @@ namespace ValdaDex
         {
             AlarmInfo();
             zmsharememory.ReadFromMemory();
-            txtWeight.Text = zmsharememory.WeightDate.ToString();
+            txtWeight.Text = zmsharememory.WeightData.ToString();
             //与串口方式相同：连续 StedayNumber 次读数相同才算稳定
-            decimal decWet = (decimal)zmsharememory.WeightDate;
+            decimal decWet = (decimal)zmsharememory.WeightData;
             Current_SteadyNumber = PreviousValue == decWet ? Math.Min(Current_SteadyNumber + 1, StedayNumber) : 1;
             PreviousValue = decWet;
             pbGreen.Visible = Current_SteadyNumber >= StedayNumber;
