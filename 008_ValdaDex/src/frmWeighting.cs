@@ -302,7 +302,7 @@ namespace ValdaDex
                 cmbTruckType.Items.Clear();
                 for (int i = 0; i < bll_TruckType.GettruckTypeName().Count; i++)
                 {
-                    cmbTruckType.Items.Add(bll_TruckType.GettruckTypeName()[i].ToString());
+                    cmbTruckType.Items.Add(bll_TruckType.GettruckTypeName()[i]);
                 }
             }
 
@@ -420,7 +420,7 @@ namespace ValdaDex
                 cmbTruckType.Items.Clear();
                 for (int i = 0; i < bll_TruckType.GettruckTypeName().Count; i++)
                 {
-                    cmbTruckType.Items.Add(bll_TruckType.GettruckTypeName()[i].ToString());
+                    cmbTruckType.Items.Add(bll_TruckType.GettruckTypeName()[i]);
                 }
             }
             cmbContractCode.Items.Clear();
@@ -573,9 +573,9 @@ namespace ValdaDex
                     // The HC second-weighing names use txtSerialNumber rather than
                     // mode_Standard.SerialNumber. Both hold the same value whenever that box is
                     // filled.
-                    HC.SavePicture(intBackChannels.ToString(), HcPath, @"" + txtSerialNumber.Text.Trim() + "4.JPEG");
-                    HC.SavePicture(intHouse.ToString(), HcPath, @"" + txtSerialNumber.Text.Trim() + "5.JPEG");
-                    HC.SavePicture(intTop.ToString(), HcPath, @"" + txtSerialNumber.Text.Trim() + "6.JPEG");
+                    HC.SavePicture(intBackChannels.ToString(), HcPath, txtSerialNumber.Text.Trim() + "4.JPEG");
+                    HC.SavePicture(intHouse.ToString(), HcPath, txtSerialNumber.Text.Trim() + "5.JPEG");
+                    HC.SavePicture(intTop.ToString(), HcPath, txtSerialNumber.Text.Trim() + "6.JPEG");
                 }
                 mode_Standard.FirstWeight = decimal.Parse(txtFirWet.Text.Trim());//一次称重
                 mode_Standard.SecondWeight = decimal.Parse(txtCurrWet.Text.Trim());
@@ -1994,7 +1994,7 @@ namespace ValdaDex
             {
                 // Column 1 of the open-weighing list holds the plate. Setting it runs the plate
                 // lookup, which loads the record.
-                txtCarNo.Text = dgvWeightRecord.Rows[int.Parse(e.RowIndex.ToString())].Cells[1].Value.ToString();
+                txtCarNo.Text = dgvWeightRecord.Rows[e.RowIndex].Cells[1].Value.ToString();
             }
             catch
             {
