@@ -1053,7 +1053,7 @@ namespace ValdaDex
         {
             decimal decfirwet;
             decimal decCurrWet;
-            decimal decNetwater;
+            decimal decTare;
             Bll.CarAccount bll_account;
             ValdaDex.Model.CarAccount mode_account;
 
@@ -1114,23 +1114,23 @@ namespace ValdaDex
                 btnCarNo.Enabled = false;
                 decCurrWet = decimal.Parse(txtCurrWet.Text.Trim());
                 decfirwet = decimal.Parse(txtFirWet.Text.Trim());
-                decNetwater = 0;
+                decTare = 0;
                 // Same rule as GetTare: the lighter weighing is the tare, here only for the
                 // message on screen.
-                decNetwater = decCurrWet - decfirwet;
-                if (decNetwater > 0)
+                decTare = decCurrWet - decfirwet;
+                if (decTare > 0)
                 {
-                    decNetwater = decfirwet;
+                    decTare = decfirwet;
                 }
                 else
                 {
-                    if (decNetwater < 0)
+                    if (decTare < 0)
                     {
-                        decNetwater = decCurrWet;
+                        decTare = decCurrWet;
                     }
                     else
                     {
-                        decNetwater = decCurrWet;
+                        decTare = decCurrWet;
                     }
                 }
                 bll_account = new Bll.CarAccount();
@@ -1139,7 +1139,7 @@ namespace ValdaDex
                 {
                     // This message is overwritten a few lines below. The looked-up tare is kept in
                     // decCarTare for the check on save.
-                    lblInfo.Text = "车辆 【" + txtCarNo.Text.Trim() + "】的标准皮重为：" + mode_account.CarTare.ToString() + "本次皮重为：" + decNetwater.ToString();
+                    lblInfo.Text = "车辆 【" + txtCarNo.Text.Trim() + "】的标准皮重为：" + mode_account.CarTare.ToString() + "本次皮重为：" + decTare.ToString();
                     decCarTare = mode_account.CarTare;
                 }
                 else
@@ -1167,26 +1167,24 @@ namespace ValdaDex
         /// </summary>
         private decimal GetTare(decimal decCurrent, decimal decFir)
         {
-            decimal decCurr = decCurrent;
-            decimal decfirwet = decFir;
-            decimal decNetwater = 0;
-            decNetwater = decCurr - decfirwet;
-            if (decNetwater > 0)
+            decimal decTare = 0;
+            decTare = decCurrent - decFir;
+            if (decTare > 0)
             {
-                decNetwater = decfirwet;
+                decTare = decFir;
             }
             else
             {
-                if (decNetwater < 0)
+                if (decTare < 0)
                 {
-                    decNetwater = decCurr;
+                    decTare = decCurrent;
                 }
                 else
                 {
-                    decNetwater = decCurr;
+                    decTare = decCurrent;
                 }
             }
-            return decNetwater;
+            return decTare;
 
         }
         #endregion
@@ -1302,11 +1300,11 @@ namespace ValdaDex
                 try
                 {
                     // The value shown is the one parsed and judged below.
-                    decimal str = decimal.Parse(getMSComm.GetMSCommData());
-                    txtWeight.Text = str.ToString();
+                    decimal decWeight = decimal.Parse(getMSComm.GetMSCommData());
+                    txtWeight.Text = decWeight.ToString();
                     weightData = txtWeight.Text;
                     //判断当前重量与上一次的重量比较
-                    if (PreviousValue == str)
+                    if (PreviousValue == decWeight)
                     {
                         Current_SteadyNumber++;
                         //判断当前稳定是否达到设定值
@@ -1327,7 +1325,7 @@ namespace ValdaDex
                     }
                     else
                     {
-                        PreviousValue = str;
+                        PreviousValue = decWeight;
                         pbGreen.Visible = false;
                         pbRed.Visible = true;
                         Current_SteadyNumber = 1;
