@@ -259,8 +259,7 @@ namespace ValdaDex
             // default.
             try
             {
-                int intn = int.Parse(ini.ReadString("SysParam", "Inter"));
-                tmrReadData.Interval = intn;
+                tmrReadData.Interval = int.Parse(ini.ReadString("SysParam", "Inter"));
             }
             catch
             {
@@ -947,8 +946,7 @@ namespace ValdaDex
         /// </summary>
         private void btnCarNo_Click(object sender, EventArgs e)
         {
-            string str_User = "";
-            frmCarNo frm = new frmCarNo(str_User);
+            frmCarNo frm = new frmCarNo("");
             frm.ShowDialog();
 
             txtCarNo.Text = frm.returnCarNumber;
@@ -1725,11 +1723,9 @@ namespace ValdaDex
         /// <returns></returns>
         private string WriteInfoToIC(string strSn)
         {
-            string str;
             // The card layout is: "2", the serial number, an 8-character weight, the goods code,
             // "01" and the operator id.
-            str = "2" + strSn + WriteWet(txtCurrWet.Text.Trim()) + strGoodCode + "01" + frmLogin.M_str_id;
-            return str;
+            return "2" + strSn + WriteWet(txtCurrWet.Text.Trim()) + strGoodCode + "01" + frmLogin.M_str_id;
         }
         /// <summary>
         /// 字符替换0.00000
@@ -1739,18 +1735,17 @@ namespace ValdaDex
         private string WriteWet(string strWet)
         {
             string strResult;
-            string tem = strWet;
-            int i = tem.IndexOf(".");
+            int i = strWet.IndexOf(".");
             string strr = "";
             if (i != -1)
             {
-                strr = tem.Remove(i, 1);
+                strr = strWet.Remove(i, 1);
             }
             else
             {
                 if (i == -1)
                 {
-                    strr = tem;
+                    strr = strWet;
                 }
             }
             // The digits are parsed as a float, so any leading zeros in the weight are lost before
