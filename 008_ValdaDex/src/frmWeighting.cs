@@ -1242,7 +1242,7 @@ namespace ValdaDex
             {
                 getMSComm = new SerialComm.SerialComm();
 
-                // Polling starts here. The serial port itself is not opened in this method.
+                // Polling starts here. The reader above has already opened the serial port.
                 tmrReadData.Enabled = true;
             }
             catch
