@@ -744,10 +744,7 @@ namespace ValdaDex
             if (model != null)
             {
                 //读取标题
-                string title = ini.ReadString("SysParam", "PoundTile");
-                // ReadString's result is dereferenced, so a missing value that comes back as null
-                // throws before any other label is filled.
-                lblTitle.Text = title.ToString();
+                lblTitle.Text = ini.ReadString("SysParam", "PoundTile");
                 lblSerialNumber.Text = model.SerialNumber;
                 lblTruckNum.Text = model.CarNo;
                 // The weighing time shown is NetTime, formatted with the current culture's default
@@ -766,12 +763,9 @@ namespace ValdaDex
                 //金额
                 lblProductType.Text = model.SumPrice.ToString();
 
-                // The weights go through ToString and decimal.Parse, so a value whose text does
-                // not parse in the current culture throws here. If that happens, the labels that
-                // follow keep their designer texts.
-                decimal d1 =decimal.Parse(model.FirstWeight.ToString());
-                decimal d2 = decimal.Parse(model.SecondWeight.ToString());
-                decimal d3 = decimal.Parse(model.Net.ToString());
+                decimal d1 = model.FirstWeight;
+                decimal d2 = model.SecondWeight;
+                decimal d3 = model.Net;
               
                 lblDeduct.Text = model.Price.ToString();
                 lblFactWet.Text = model.Fact.ToString();
