@@ -41,10 +41,9 @@ namespace ValdaDex
                 {
                     foreach (string strfullName in strFile)
                     {
-                        string strfile = strfullName;
-                        if (File.Exists(strfile))
+                        if (File.Exists(strfullName))
                         {
-                            FileInfo f = new FileInfo(strfile);
+                            FileInfo f = new FileInfo(strfullName);
                             string strSize = Math.Ceiling(f.Length / 1024.0).ToString() + "kb";
                             string strUpDate = f.LastWriteTime.ToString();
                             string strOtName = f.Extension;
@@ -94,8 +93,7 @@ namespace ValdaDex
 
         private void trvRptsType_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            string Selec = trvRptsType.SelectedNode.Name;
-            switch (Selec)
+            switch (trvRptsType.SelectedNode.Name)
             {
                 case "Day":
                     lsvRptDetaile.Items.Clear();
