@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using fenrono.CZGL.Library;
 
-using ValdaDex;
-
 using System.Diagnostics;
 namespace ValdaDex
 {
