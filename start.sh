@@ -4,7 +4,7 @@
 set -euo pipefail
 prog=${1:?用法: bash start.sh ValdaDex|ScaleService|WireLessAlarm}
 root=$(cd "$(dirname "$0")" && pwd)
-out=$root/008_ValdaDex/bin/Debug/net48
+out=$root/ValdaDex/bin/Debug/net48
 dir=$out; [ "$prog" = ScaleService ] && dir=$out/DataServices
 export MONO_IOMAP=all LANG=zh_CN.UTF-8 PATH="$root/stubs/bin:$PATH"
 export LD_PRELOAD="$root/stubs/kernel32/bin/libkernel32.so $root/stubs/serialport/bin/libtiocm.so"

@@ -5,7 +5,7 @@
 # 两个程序的 PortName=COM1 按工作目录解析（start.sh 进入程序目录；ValdaDex 拉起的 ScaleService 沿用 ValdaDex 的目录）。
 # 换重量：对同一链接再运行一次（正在运行的替身每帧重读 <链接>.weight，新运行的只写重量就退出）。
 set -eu
-out=$(cd "$(dirname "$0")/../.." && pwd)/008_ValdaDex/bin/Debug/net48
+out=$(cd "$(dirname "$0")/../.." && pwd)/ValdaDex/bin/Debug/net48
 link=${2:-$out/COM1}
 echo "$1" > "$link.weight"
 exec 9> "$link.lock"
