@@ -86,15 +86,7 @@ namespace ValdaDex.AccessDal
 			parameters[7].Value = model.ReservedField2;
 			parameters[8].Value = model.ReservedField3;
 
-			object obj = DbHelperOleDb.ExecuteSql(strSql.ToString(), parameters);
-			if (obj == null)
-			{
-				return 0;
-			}
-			else
-			{
-				return Convert.ToInt32(obj);
-			}
+			return DbHelperOleDb.ExecuteSql(strSql.ToString(), parameters);
 		}
 		/// <summary>
 		/// 更新一条数据

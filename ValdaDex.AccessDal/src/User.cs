@@ -81,15 +81,7 @@ namespace ValdaDex.AccessDal
 			parameters[5].Value = model.Str2;
 			parameters[6].Value = model.Str3;
 
-            object obj = DbHelperOleDb.ExecuteSql(strSql.ToString(), parameters);
-            if (obj == null)
-            {
-                return 1;
-            }
-            else
-            {
-                return Convert.ToInt32(obj);
-            }
+            return DbHelperOleDb.ExecuteSql(strSql.ToString(), parameters);
 		}
 		/// <summary>
 		/// 更新一条数据

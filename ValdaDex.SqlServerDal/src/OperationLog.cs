@@ -81,15 +81,7 @@ namespace ValdaDex.SqlServerDal
 			parameters[7].Value = model.ReservedField2;
 			parameters[8].Value = model.ReservedField3;
 
-			object obj = DbHelperSQL.ExecuteSql(strSql.ToString(), parameters);
-            if (obj == null)
-            {
-                return 0;
-            }
-            else
-            {
-                return Convert.ToInt32(obj);
-            }
+			return DbHelperSQL.ExecuteSql(strSql.ToString(), parameters);
 		}
 		/// <summary>
 		/// 更新一条数据

@@ -80,15 +80,7 @@ namespace ValdaDex.SqlServerDal
 			parameters[5].Value = model.Str2;
 			parameters[6].Value = model.Str3;
 
-			object obj = DbHelperSQL.ExecuteSql(strSql.ToString(), parameters);
-			if (obj == null)
-			{
-				return 1;
-			}
-			else
-			{
-				return Convert.ToInt32(obj);
-			}
+			return DbHelperSQL.ExecuteSql(strSql.ToString(), parameters);
 		}
 		/// <summary>
 		/// 更新一条数据
