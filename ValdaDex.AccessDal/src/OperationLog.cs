@@ -199,9 +199,7 @@ namespace ValdaDex.AccessDal
 
         public bool ClearLog()
         {
-            int result = 0;
-            string sql = "delete from OperationLog";
-            result = DbHelperOleDb.ExecuteSql(sql);
+            int result = DbHelperOleDb.ExecuteSql("delete from OperationLog");
             if (result > 0)
                 return true;
             else

@@ -195,11 +195,8 @@ namespace ValdaDex.SqlServerDal
 		}
         public bool ClearLog()
         {
-            int i = 0;
-
-            string strSql="delete OperationLog";
-            i = DbHelperSQL.ExecuteSql(strSql);
-            if (i > 0)
+            int result = DbHelperSQL.ExecuteSql("delete OperationLog");
+            if (result > 0)
             {
                 return true;
             }
