@@ -112,16 +112,13 @@ namespace ValdaDex.Bll
                     ds = dal.GetList("");
                     break;
                 case "1":
-                    string Str1 = " strGuestType='收货单位' ";
-                    ds = dal.GetList(Str1);
+                    ds = dal.GetList(" strGuestType='收货单位' ");
                     break;
                 case "2":
-                    string Str2 = " strGuestType='供货单位' ";
-                    ds = dal.GetList(Str2);
+                    ds = dal.GetList(" strGuestType='供货单位' ");
                     break;
                 case "3":
-                    string Str3 = " strGuestType='运输单位'";
-                    ds = dal.GetList(Str3);
+                    ds = dal.GetList(" strGuestType='运输单位'");
                     break;
 		    }
 		    return ds;
@@ -146,12 +143,10 @@ namespace ValdaDex.Bll
                 case "1":
                     // The pattern adds no wildcards, so it matches only the given text unless the
                     // caller supplies them.
-                    string Str1 = " strGuestType='收货单位' and strHelpCode LIKE '"+safeHelpCode+"' ";
-                    ds = dal.GetList(Str1);
+                    ds = dal.GetList(" strGuestType='收货单位' and strHelpCode LIKE '"+safeHelpCode+"' ");
                     break;
                 case "2":
-                    string Str2 = " strGuestType='供货单位' and strHelpCode LIKE '" + safeHelpCode + "' ";
-                    ds = dal.GetList(Str2);
+                    ds = dal.GetList(" strGuestType='供货单位' and strHelpCode LIKE '" + safeHelpCode + "' ");
                     break;
             }
             return ds;
