@@ -24,7 +24,6 @@ namespace ValdaDex.Bll
         /// </summary>
         public string AutoCreateSn()
         {
-            string strNo;
             // Five-digit serial, for example "00041" gives "00042". An empty result starts at
             // "00001".
             string sn = dal.GetLastSn();
@@ -32,16 +31,14 @@ namespace ValdaDex.Bll
             if (string.IsNullOrEmpty(sn))
             {
                 lng++;
-                strNo = lng.ToString("00000");
-                return strNo;
+                return lng.ToString("00000");
             }
             else
             {
                 // A non-numeric last serial throws FormatException. After "99999" the result is
                 // "100000", which is wider than five digits.
                 lng = System.Convert.ToInt64(sn) + 1;
-                strNo = lng.ToString("00000");
-                return strNo;
+                return lng.ToString("00000");
             }
         }
 		/// <summary>

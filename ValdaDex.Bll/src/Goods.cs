@@ -23,7 +23,6 @@ namespace ValdaDex.Bll
         /// </summary>
         public string AutoCreateSn()
         {
-            string strNo;
             // Four-digit serial, for example "0041" gives "0042". An empty result starts at
             // "0001". Past "9999" it grows to five digits.
             string sn = dal.GetLastSn();
@@ -31,15 +30,13 @@ namespace ValdaDex.Bll
             if (string.IsNullOrEmpty(sn))
             {
                 lng++;
-                strNo = lng.ToString("0000");
-                return strNo;
+                return lng.ToString("0000");
             }
             else
             {
                 // A non-digit last serial throws FormatException.
                 lng = System.Convert.ToInt64(sn) + 1;
-                strNo = lng.ToString("0000");
-                return strNo;
+                return lng.ToString("0000");
             }
         }
 

@@ -24,7 +24,6 @@ namespace ValdaDex.Bll
          /// </summary>
         public string AutoCreateSn()
         {
-            string strNo;
             // Builds the next number from the last one stored, for example "000000000041" gives
             // "000000000042".
             string sn = dal.GetLastSn();
@@ -34,8 +33,7 @@ namespace ValdaDex.Bll
             if (string.IsNullOrEmpty(sn))
             {
                 lng++;
-                strNo = lng.ToString("000000000000");
-                return strNo;
+                return lng.ToString("000000000000");
             }
 
             else
@@ -44,8 +42,7 @@ namespace ValdaDex.Bll
                 // characters. Past twelve digits the format adds digits rather than cutting them
                 // off.
                 lng = System.Convert.ToInt64(sn) + 1;
-                strNo = lng.ToString("000000000000");
-                return strNo;
+                return lng.ToString("000000000000");
             }
         }
 

@@ -31,7 +31,6 @@ namespace ValdaDex.Bll
         /// </summary>
         public string AutoCreateSn()
         {
-            string strNo;
             // Fifteen-digit serial, for example "000000000000041" gives "000000000000042". An
             // empty result starts at "000000000000001".
             string sn = dal.GetLastSn();
@@ -39,16 +38,14 @@ namespace ValdaDex.Bll
             if (string.IsNullOrEmpty(sn))
             {
                 lng++;
-                strNo = lng.ToString("000000000000000");
-                return strNo;
+                return lng.ToString("000000000000000");
             }
 
             else
             {
                 // A non-digit last serial throws FormatException.
                 lng = System.Convert.ToInt64(sn) + 1;
-                strNo = lng.ToString("000000000000000");
-                return strNo;
+                return lng.ToString("000000000000000");
             }
         }
 

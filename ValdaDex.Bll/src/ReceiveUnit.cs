@@ -28,7 +28,6 @@ namespace ValdaDex.Bll
         /// <returns></returns>
         public string AutoCreateSn()
         {
-            string strCreateSn;
             // Receiving-unit codes are four-digit zero-padded counters, and the first one is
             // "0001".
             string strLastSn = dal.GetLastSn();
@@ -36,16 +35,14 @@ namespace ValdaDex.Bll
             if (string.IsNullOrEmpty(strLastSn))
             {
                 iIndex++;
-                strCreateSn = iIndex.ToString("0000");
-                return strCreateSn;
+                return iIndex.ToString("0000");
             }
             else
             {
                 // The last code must be entirely numeric, or Convert.ToInt64 throws. After 9999
                 // the "0000" format simply widens to five digits.
                 iIndex = Convert.ToInt64(strLastSn) + 1;
-                strCreateSn = iIndex.ToString("0000");
-                return strCreateSn;
+                return iIndex.ToString("0000");
             }
         }
 

@@ -39,7 +39,6 @@ namespace ValdaDex.Bll
         /// </summary>
         public string AutoCreateSn()
         {
-            string strNo;
             // Three-digit serial, for example "041" gives "042". An empty result starts at "001".
             // After "999" it becomes "1000".
             string sn = dal.GetLastSn();
@@ -47,16 +46,14 @@ namespace ValdaDex.Bll
             if (string.IsNullOrEmpty(sn))
             {
                 lng++;
-                strNo = lng.ToString("000");
-                return strNo;
+                return lng.ToString("000");
             }
 
             else
             {
                 // A non-digit last serial throws FormatException.
                 lng = System.Convert.ToInt64(sn) + 1;
-                strNo = lng.ToString("000");
-                return strNo;
+                return lng.ToString("000");
             }
         }
 
