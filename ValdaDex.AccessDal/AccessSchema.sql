@@ -1,5 +1,5 @@
--- AccessSchema.sql: schema of the Access (Jet 4.0) database used by ValdaDex.AccessDal (001)
--- and by the DALOleDb class of WireLessAlarmService (007, table tbWeightChangeList).
+-- AccessSchema.sql: schema of the Access (Jet 4.0) database used by ValdaDex.AccessDal
+-- and by the DALOleDb class of WireLessAlarmService (table tbWeightChangeList).
 -- Plain DDL, one statement per semicolon, run in order on a new database. The last statement
 -- seeds the administrator user (name admin, password admin).
 CREATE TABLE [User] ([UserID] VARCHAR(50) NOT NULL PRIMARY KEY, [UserName] VARCHAR(50), [UserPassword] VARCHAR(50), [UserRight] VARCHAR(50), [UserCode] VARCHAR(50), [str2] VARCHAR(50), [str3] VARCHAR(50));

@@ -1,5 +1,5 @@
--- SqlServerSchema.sql: schema of the SQL Server database used by ValdaDex.SqlServerDal (006)
--- and by the DALSQL, BLL and query forms of WireLessAlarmService (007, client and server databases).
+-- SqlServerSchema.sql: schema of the SQL Server database used by ValdaDex.SqlServerDal
+-- and by the DALSQL, BLL and query forms of WireLessAlarmService (client and server databases).
 -- Plain DDL, one statement per semicolon, run in order on a new database.
 CREATE TABLE [User] ([UserID] VARCHAR(50) NOT NULL PRIMARY KEY, [UserName] VARCHAR(50), [UserPassword] VARCHAR(50), [UserRight] VARCHAR(50), [UserCode] VARCHAR(50), [str2] VARCHAR(50), [str3] VARCHAR(50));
 CREATE TABLE [CarAccount] ([CarAccountID] VARCHAR(50) NOT NULL PRIMARY KEY, [CarNo] VARCHAR(50), [RfidNo] VARCHAR(50), [CarTare] DECIMAL(18,4), [CarType] VARCHAR(50), [RegTime] DATETIME, [OpMan] VARCHAR(50), [str1] VARCHAR(50), [str2] VARCHAR(50), [str3] VARCHAR(50));
