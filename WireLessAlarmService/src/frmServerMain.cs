@@ -25,13 +25,13 @@ namespace WireLessAlarmService
                     return;
                 }
             }
-            frmQueryAlarmInfo frmQueryAlarmInfo_v = new frmQueryAlarmInfo();
-            frmQueryAlarmInfo_v.MdiParent = this;
+            frmQueryAlarmInfo frm = new frmQueryAlarmInfo();
+            frm.MdiParent = this;
             // Setting MdiParent must come before Show so the form opens inside this container
             // rather than as a separate top-level window. The designer's tab strip then picks it
             // up as a tab.
-            frmQueryAlarmInfo_v.WindowState = FormWindowState.Maximized;
-            frmQueryAlarmInfo_v.Show();
+            frm.WindowState = FormWindowState.Maximized;
+            frm.Show();
         }
         private void btnItemIsOnline_Click(object sender, EventArgs e)
         {
@@ -44,10 +44,10 @@ namespace WireLessAlarmService
                     return;
                 }
             }
-            frmQuerySwitchRecord frmQuerySwitchRecord_v = new frmQuerySwitchRecord();
-            frmQuerySwitchRecord_v.MdiParent = this;
-            frmQuerySwitchRecord_v.WindowState = FormWindowState.Maximized;
-            frmQuerySwitchRecord_v.Show();
+            frmQuerySwitchRecord frm = new frmQuerySwitchRecord();
+            frm.MdiParent = this;
+            frm.WindowState = FormWindowState.Maximized;
+            frm.Show();
         }
         /// <summary>
         /// 窗体 (信号地址管理) 菜单处理事件
@@ -62,10 +62,10 @@ namespace WireLessAlarmService
                     return;
                 }
             }
-            frmQuerySignalAddress frmQuerySignalAddress_v = new frmQuerySignalAddress();
-            frmQuerySignalAddress_v.MdiParent = this;
-            frmQuerySignalAddress_v.WindowState = FormWindowState.Maximized;
-            frmQuerySignalAddress_v.Show();
+            frmQuerySignalAddress frm = new frmQuerySignalAddress();
+            frm.MdiParent = this;
+            frm.WindowState = FormWindowState.Maximized;
+            frm.Show();
         }
         /// <summary>
         /// 窗体 短信用户管理 菜单处理事件
@@ -80,10 +80,10 @@ namespace WireLessAlarmService
                     return;
                 }
             }
-            frmQuerySMSUser frmQuerySMSUser_v = new frmQuerySMSUser();
-            frmQuerySMSUser_v.MdiParent = this;
-            frmQuerySMSUser_v.WindowState = FormWindowState.Maximized;
-            frmQuerySMSUser_v.Show();
+            frmQuerySMSUser frm = new frmQuerySMSUser();
+            frm.MdiParent = this;
+            frm.WindowState = FormWindowState.Maximized;
+            frm.Show();
         }
         /// <summary>
         /// 窗体 客户端管理 菜单处理事件
@@ -98,10 +98,10 @@ namespace WireLessAlarmService
                     return;
                 }
             }
-            frmQueryClient frmQueryClient_v = new frmQueryClient();
-            frmQueryClient_v.MdiParent = this;
-            frmQueryClient_v.WindowState = FormWindowState.Maximized;
-            frmQueryClient_v.Show();
+            frmQueryClient frm = new frmQueryClient();
+            frm.MdiParent = this;
+            frm.WindowState = FormWindowState.Maximized;
+            frm.Show();
         }
         /// <summary>
         /// 窗体 (黑名单管理) 菜单处理事件
@@ -116,10 +116,10 @@ namespace WireLessAlarmService
                     return;
                 }
             }
-            frmQueryBlackAddress frmQueryBlackAddress_v = new frmQueryBlackAddress();
-            frmQueryBlackAddress_v.MdiParent = this;
-            frmQueryBlackAddress_v.WindowState = FormWindowState.Maximized;
-            frmQueryBlackAddress_v.Show();
+            frmQueryBlackAddress frm = new frmQueryBlackAddress();
+            frm.MdiParent = this;
+            frm.WindowState = FormWindowState.Maximized;
+            frm.Show();
         }
         /// <summary>
         /// 窗体 短信查询 菜单处理事件
@@ -134,10 +134,10 @@ namespace WireLessAlarmService
                     return;
                 }
             }
-            frmQuerySMS frmQuerySMS_v = new frmQuerySMS();
-            frmQuerySMS_v.MdiParent = this;
-            frmQuerySMS_v.WindowState = FormWindowState.Maximized;
-            frmQuerySMS_v.Show();
+            frmQuerySMS frm = new frmQuerySMS();
+            frm.MdiParent = this;
+            frm.WindowState = FormWindowState.Maximized;
+            frm.Show();
         }
         #endregion 
     }
