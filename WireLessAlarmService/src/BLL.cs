@@ -42,7 +42,7 @@ namespace WireLessAlarmService
             {
                 strLastCode = Convert.ToString(this.dal.GetObject(ConnType, "select top 1 strCode from tbAlarm where strCode like '" + strSafeClientID + "%' order by strCode desc"));
             }
-            long intSn = 0L;
+            long intSn = 0;
             if (strLastCode == "")
             {
                 intSn += 1;
@@ -53,7 +53,7 @@ namespace WireLessAlarmService
                 string strLastDate = strLastCode.Substring(ClientID.Length, 6);
                 if (strLastDate == strDate)
                 {
-                    intSn = Convert.ToInt64(strLastCode.Substring(ClientID.Length + 6, 3)) + 1L;
+                    intSn = Convert.ToInt64(strLastCode.Substring(ClientID.Length + 6, 3)) + 1;
                     strCode = ClientID + strDate + intSn.ToString("000");
                 }
                 else
@@ -100,7 +100,7 @@ namespace WireLessAlarmService
             return this.dal.GeiDisplayFlag(ConnType, strDescribe);
         }
 
-        public System.Data.DataSet GetDataSet(int ConnType, string strSql)
+        public DataSet GetDataSet(int ConnType, string strSql)
         {
             return this.dal.GetDataSet(ConnType, strSql);
         }
@@ -120,7 +120,7 @@ namespace WireLessAlarmService
             return this.dal.IsUnLocak(ConnType, strClientCode);
         }
 
-        public System.Data.DataSet QueryAlarmInfo(string strWhere)
+        public DataSet QueryAlarmInfo(string strWhere)
         {
             return this.dal.QueryAlarmInfo(strWhere);
         }
@@ -130,12 +130,12 @@ namespace WireLessAlarmService
             return this.oledb.QueryCheatValue();
         }
 
-        public System.Data.DataSet QuerySignalAddress(string strWhere)
+        public DataSet QuerySignalAddress(string strWhere)
         {
             return this.dal.QuerySignalAddress(strWhere);
         }
 
-        public System.Data.DataSet QuerySwitchRecord(string strWhere)
+        public DataSet QuerySwitchRecord(string strWhere)
         {
             return this.dal.QuerySwitchRecord(strWhere);
         }
