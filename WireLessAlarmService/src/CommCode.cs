@@ -141,8 +141,8 @@ namespace WireLessAlarmService
         public string SendDataToWGY(string outPut)
         {
             // outPut must not be null. An empty command shows a message box and returns null.
-            int intProject = outPut.Length;
-            if (intProject == 0)
+            int intLength = outPut.Length;
+            if (intLength == 0)
             {
                 MessageBox.Show("发送指令长度不能为零，请核查！", "错误提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
                 return null;
@@ -326,7 +326,7 @@ namespace WireLessAlarmService
                     range.Font.Bold = true;
                     range.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
                     range.ColumnWidth = 18;
-                    worksheet.Cells[i, j] = listviewname.Columns[j - 1].Text.ToString();
+                    worksheet.Cells[i, j] = listviewname.Columns[j - 1].Text;
                 }
                 i++;
                 foreach (ListViewItem lvi in listviewname.Items)
