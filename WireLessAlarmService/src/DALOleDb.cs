@@ -63,7 +63,7 @@ namespace WireLessAlarmService
 
         public decimal QueryCheatValue()
         {
-            decimal firstValue, endValue;
+            decimal maxValue, minValue;
             decimal resultValue = 0;
             string strSql1 = "SELECT MAX(decWeightData) FROM tbWeightChangeList";
             string strSql2 = "SELECT MIN(decWeightData) FROM tbWeightChangeList";
@@ -72,31 +72,31 @@ namespace WireLessAlarmService
             // check guards against a missing scalar result.
             if (DbHelperOleDb.GetSingle(strSql1) != null)
             {
-                firstValue = decimal.Parse(DbHelperOleDb.GetSingle(strSql1).ToString());
+                maxValue = decimal.Parse(DbHelperOleDb.GetSingle(strSql1).ToString());
             }
             else
             {
-                firstValue = 0;
+                maxValue = 0;
             }
 
             if (DbHelperOleDb.GetSingle(strSql2) != null)
             {
-                endValue = decimal.Parse(DbHelperOleDb.GetSingle(strSql2).ToString());
+                minValue = decimal.Parse(DbHelperOleDb.GetSingle(strSql2).ToString());
             }
             else
             {
-                endValue = 0;
+                minValue = 0;
             }
 
             // When the table is empty both values are 0, so 0 is returned; a zero maximum also
             // falls through to the minimum.
-            if (firstValue != 0 && firstValue > endValue)
+            if (maxValue != 0 && maxValue > minValue)
             {
-                resultValue = firstValue;
+                resultValue = maxValue;
             }
             else
             {
-                resultValue = endValue;
+                resultValue = minValue;
             }
 
             return resultValue;
