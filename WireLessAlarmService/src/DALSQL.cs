@@ -640,7 +640,7 @@ namespace WireLessAlarmService
         public string QuerySwitchRecordStatus(int ConnType, string strClientCode)
         {
             string strReturn;
-            object objTempName;
+            object objCurrentState;
 
             // The latest state is the row with the highest intCode for this client, not the latest
             // datSwitchTime.
@@ -650,32 +650,32 @@ namespace WireLessAlarmService
             {
                 try
                 {
-                    objTempName = SQL_Client.GetSingle(strSql);
+                    objCurrentState = SQL_Client.GetSingle(strSql);
                 }
                 catch
                 {
-                    objTempName = null;
+                    objCurrentState = null;
                 }
             }
             else
             {
                 try
                 {
-                    objTempName = SQL_Server.GetSingle(strSql);
+                    objCurrentState = SQL_Server.GetSingle(strSql);
                 }
                 catch
                 {
-                    objTempName = null;
+                    objCurrentState = null;
                 }
             }
             // No record, or any query error, is reported as powered off ("关机").
-            if (objTempName == null)
+            if (objCurrentState == null)
             {
                 strReturn = "关机";
             }
             else
             {
-                strReturn = Convert.ToString(objTempName);
+                strReturn = Convert.ToString(objCurrentState);
             }
             return strReturn;
         }
