@@ -173,9 +173,8 @@ namespace WireLessAlarmService
         public string DevType()
         {
             string serie = "";
-            // The byte is turned into text and parsed back, which yields the same number. Values
-            // without a case here return an empty string.
-            switch (int.Parse(this.byDevType.ToString()))
+            // Values without a case here return an empty string.
+            switch (this.byDevType)
             {
                 case 14:
                     serie = "DDNS服务器";
@@ -519,7 +518,7 @@ namespace WireLessAlarmService
             // Parsing uses the current culture, so the decimal separator depends on the machine's
             // locale. A null string gives 0. Non-numeric text throws FormatException before any
             // mapping is created.
-            double sWegith = Convert.ToDouble(sData);
+            double dblWeight = Convert.ToDouble(sData);
             try
             {
                 if (G_MemoryFileHandle == IntPtr.Zero)
@@ -545,7 +544,7 @@ namespace WireLessAlarmService
 
                         // The double is boxed and its 8 bytes go to offset 8, the slot
                         // ReadFromMemory reads.
-                        Marshal.StructureToPtr(sWegith, (IntPtr)(Map + 8), true);
+                        Marshal.StructureToPtr(dblWeight, (IntPtr)(Map + 8), true);
                     }
                 }
 
