@@ -436,10 +436,10 @@ namespace ValdaDex
         private void btnSave_Click(object sender, EventArgs e)
         {
             ValdaDex.Model.Standard mode_Standard = new Model.Standard();
-            decimal decj;
-            decimal decl;
+            decimal decWetDiff;
+            decimal decTareGap;
             ValdaDex.Model.Contract mCon = null;
-            decimal decTemp;
+            decimal decContractRest;
             #region//基本信息保存
             //过磅单号
             if (txtCarNo.Text.Trim() == "")
@@ -580,8 +580,8 @@ namespace ValdaDex
                 mode_Standard.SecondWeight = decimal.Parse(txtCurrWet.Text.Trim());
                 
                 //加大出重量大于入重量的做一次判定修改
-                decj = mode_Standard.FirstWeight - mode_Standard.SecondWeight;
-                if (decj > 0)
+                decWetDiff = mode_Standard.FirstWeight - mode_Standard.SecondWeight;
+                if (decWetDiff > 0)
                 {
                     // The loaded truck came first: the weights are swapped together with the times,
                     // stations and operators below, so each weighing's fields stay together.
@@ -621,10 +621,10 @@ namespace ValdaDex
                     // For example, a stored tare of 10, a measured tare of 10.3 and the default
                     // limit of 0.2 give a gap of 0.3. That is over the limit, so the operator is
                     // asked to confirm.
-                    decl = Math.Abs(decTare - decCarTare);
-                    if (decl > decMinTare)
+                    decTareGap = Math.Abs(decTare - decCarTare);
+                    if (decTareGap > decMinTare)
                     {
-                        lblInfo.Text = "车辆 【" + txtCarNo.Text.Trim() + "】的标准皮重为：" + decCarTare.ToString() + "本次皮重为：" + decTare.ToString() + "超出允许皮重" + decl.ToString() + ini.ReadString("SysParam", "MeasureUnit") + "。";
+                        lblInfo.Text = "车辆 【" + txtCarNo.Text.Trim() + "】的标准皮重为：" + decCarTare.ToString() + "本次皮重为：" + decTare.ToString() + "超出允许皮重" + decTareGap.ToString() + ini.ReadString("SysParam", "MeasureUnit") + "。";
                         if (DialogResult.No == MessageBox.Show(lblInfo.Text + "是否允许继续过磅，允许就点击【是】，否则点击【否】", "信息提示", MessageBoxButtons.YesNo, MessageBoxIcon.Warning))
                         {
                             return;
@@ -659,8 +659,8 @@ namespace ValdaDex
                                 // holds the quantity already drawn. For example, with a quantity
                                 // of 100, 95 drawn and 8 on the truck, 100 - 95 - 8 = -3, so the
                                 // save is refused.
-                                decTemp = decimal.Parse(txtOriginNumber.Text.Trim()) - decimal.Parse(txtRemainNumber.Text.Trim()) - decimal.Parse(txtFactWeight.Text.Trim());
-                                if (decTemp < 0)
+                                decContractRest = decimal.Parse(txtOriginNumber.Text.Trim()) - decimal.Parse(txtRemainNumber.Text.Trim()) - decimal.Parse(txtFactWeight.Text.Trim());
+                                if (decContractRest < 0)
                                 {
                                     MessageBox.Show("合同余量不足，请卸货", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                     return;
