@@ -862,7 +862,7 @@ namespace ValdaDex
         {
             try
             {
-                decimal decDecwater = decimal.Parse(txtDecBag.Text.Trim());
+                decimal decDecBag = decimal.Parse(txtDecBag.Text.Trim());
             }
             catch
             {
@@ -875,7 +875,7 @@ namespace ValdaDex
         {
             try
             {
-                decimal decDecwater = decimal.Parse(txtDecOther.Text.Trim());
+                decimal decDecOther = decimal.Parse(txtDecOther.Text.Trim());
             }
             catch
             {
@@ -889,11 +889,11 @@ namespace ValdaDex
         {
             try
             {
-                decimal decDecwater = decimal.Parse(txtDecSum.Text.Trim());
-                decimal decNetwater = decimal.Parse(txtNetWeight.Text.Trim());
+                decimal decDecSum = decimal.Parse(txtDecSum.Text.Trim());
+                decimal decNet = decimal.Parse(txtNetWeight.Text.Trim());
                 // If the deductions exceed the net weight, the net is recalculated and all three
                 // deduction boxes are reset to 0.
-                if (decNetwater - decDecwater < 0)
+                if (decNet - decDecSum < 0)
                 {
                     ExchangeTextBoxValue.ExchangeTxtValue_J(txtCurrWet, txtFirWet, txtNetWeight, "0");
                     txtDecOther.Text = "0";
