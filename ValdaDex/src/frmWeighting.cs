@@ -11,7 +11,6 @@ using DotNet.Common.Video;
 using System.Threading;
 using zhimeisoft.CZGL.Library;
 using System.IO;
-using System.Data;
 
 namespace ValdaDex
 {
@@ -822,8 +821,7 @@ namespace ValdaDex
         {
             // Also serves as "cancel weighing" (F5). It reloads the list of open records and
             // clears the form.
-            DataSet myds_Standard = bll_Standard.GetOneWet();
-            dgvWeightRecord.DataSource = myds_Standard.Tables[0];
+            dgvWeightRecord.DataSource = bll_Standard.GetOneWet().Tables[0];
             InitWetState();
         }
         #endregion
