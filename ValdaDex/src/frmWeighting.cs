@@ -1110,7 +1110,6 @@ namespace ValdaDex
                 btnCarNo.Enabled = false;
                 decCurrWet = decimal.Parse(txtCurrWet.Text.Trim());
                 decfirwet = decimal.Parse(txtFirWet.Text.Trim());
-                decTare = 0;
                 // Same rule as GetTare: the lighter weighing is the tare, here only for the
                 // message on screen.
                 decTare = decCurrWet - decfirwet;
@@ -1163,8 +1162,7 @@ namespace ValdaDex
         /// </summary>
         private decimal GetTare(decimal decCurrent, decimal decFir)
         {
-            decimal decTare = 0;
-            decTare = decCurrent - decFir;
+            decimal decTare = decCurrent - decFir;
             if (decTare > 0)
             {
                 decTare = decFir;
