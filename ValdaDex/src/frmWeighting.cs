@@ -1731,29 +1731,29 @@ namespace ValdaDex
         private string WriteWet(string strWet)
         {
             string strResult;
-            int i = strWet.IndexOf(".");
-            string strr = "";
-            if (i != -1)
+            int intPoint = strWet.IndexOf(".");
+            string strDigits = "";
+            if (intPoint != -1)
             {
-                strr = strWet.Remove(i, 1);
+                strDigits = strWet.Remove(intPoint, 1);
             }
             else
             {
-                if (i == -1)
+                if (intPoint == -1)
                 {
-                    strr = strWet;
+                    strDigits = strWet;
                 }
             }
             // The digits are parsed as a float, so any leading zeros in the weight are lost before
             // padding.
-            float st = float.Parse(strr);
-            if (i == -1)
+            float fltDigits = float.Parse(strDigits);
+            if (intPoint == -1)
             {
-                strResult = "0"+ st.ToString("0000000");
+                strResult = "0"+ fltDigits.ToString("0000000");
             }
             else
             {
-                strResult = i.ToString() + st.ToString("0000000");
+                strResult = intPoint.ToString() + fltDigits.ToString("0000000");
             }
             return strResult;
             
@@ -1766,15 +1766,15 @@ namespace ValdaDex
         private string ReadWet(string IcData)
         {
             string strWet;
-            int n = int.Parse(IcData.Substring(0,1));
-            if (n == 0)
+            int intPoint = int.Parse(IcData.Substring(0,1));
+            if (intPoint == 0)
             {
                 strWet = float.Parse(IcData).ToString();
             }
             else
             {
                 strWet = float.Parse(IcData.Remove(0, 1)).ToString();
-                strWet = strWet.Insert(n, ".");
+                strWet = strWet.Insert(intPoint, ".");
             }
             return strWet;
 
