@@ -51,7 +51,7 @@ namespace ValdaDex
             /// </summary>
             public void ReadFromMemory()
             {
-                long IntnumData;
+                long viewAddress;
                 G_Weight.Weight = 0;
                 //从共享内存中读取计量，并设置。
                 if (G_MemoryFileHandle == IntPtr.Zero)
@@ -78,10 +78,10 @@ namespace ValdaDex
                 {
                     return;
                 }
-                IntnumData = G_HWeight.ToInt64();
+                viewAddress = G_HWeight.ToInt64();
                 // The weight is read 8 bytes past the view base. The writer methods use the same
                 // offset, so both sides must keep this layout.
-                G_Weight = (structWeight)Marshal.PtrToStructure((IntPtr)(IntnumData + 8), typeof(structWeight));//结构体要初始化赋值
+                G_Weight = (structWeight)Marshal.PtrToStructure((IntPtr)(viewAddress + 8), typeof(structWeight));//结构体要初始化赋值
                 weightData = G_Weight.Weight;
             }
 
@@ -110,9 +110,9 @@ namespace ValdaDex
                         // reported.
                         if (G_HWeight != IntPtr.Zero)
                         {
-                            long i = G_HWeight.ToInt64();
+                            long viewAddress = G_HWeight.ToInt64();
                             // The value goes to the same offset that ReadFromMemory reads.
-                            Marshal.StructureToPtr(tmpSendData, (IntPtr)(i + 8), true);//第2个为数据内容
+                            Marshal.StructureToPtr(tmpSendData, (IntPtr)(viewAddress + 8), true);//第2个为数据内容
 
                         }
                     }
@@ -148,9 +148,9 @@ namespace ValdaDex
                     {
                         return;
                     }
-                    long i = G_HWeight.ToInt64();
+                    long viewAddress = G_HWeight.ToInt64();
 
-                    Marshal.StructureToPtr(G_Weight, (IntPtr)(i + 8), true);
+                    Marshal.StructureToPtr(G_Weight, (IntPtr)(viewAddress + 8), true);
                 }
                 catch (Exception ex)
                 {
