@@ -237,7 +237,7 @@ namespace ValdaDex.Tests
             frmGoodManager picker = null;
             Assert.Equal("水泥", PickOnWeighing("btnGoodsName", f => { picker = (frmGoodManager)f; Click(f, "btnSelect"); }, "txtGoodName"));
             Assert.Equal("P.O42.5", picker.strGoodOrder);
-            Assert.Equal(320.5m, decimal.Parse(picker.decGoodPrice));
+            Assert.Equal(320.5m, decimal.Parse(picker.strGoodPrice));
         }
 
         [Theory]

@@ -16,7 +16,7 @@ namespace ValdaDex
         /// </summary>
         public string strGoodName;
         public string strGoodOrder;
-        public string decGoodPrice;
+        public string strGoodPrice;
 
         public frmGoodManager()
         {
@@ -94,7 +94,7 @@ namespace ValdaDex
         {
             strGoodName = row.Cells["产品名称"].Value.ToString();
             strGoodOrder = row.Cells["物料型号"].Value.ToString();
-            decGoodPrice = row.Cells["单价"].Value.ToString();
+            strGoodPrice = row.Cells["单价"].Value.ToString();
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

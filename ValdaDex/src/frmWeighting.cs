@@ -964,13 +964,13 @@ namespace ValdaDex
             strGoodOrder = frm.strGoodOrder;
             // An empty price from the goods picker becomes "0", so the decimal.Parse calls on save
             // do not fail.
-            if (string.IsNullOrEmpty(frm.decGoodPrice))
+            if (string.IsNullOrEmpty(frm.strGoodPrice))
             {
                 txtPrice.Text = "0";
             }
             else
             {
-                txtPrice.Text = frm.decGoodPrice;
+                txtPrice.Text = frm.strGoodPrice;
             }
         }
         /// <summary>
