@@ -20,15 +20,15 @@ namespace ValdaDex
         public frmAddSupplyUnit(string strCode)
         {
             InitializeComponent();
-            strSuppiyID = strCode;
+            strSupplyID = strCode;
         }
-        public string strSuppiyID;
+        public string strSupplyID;
 
         private void frmAddSupplyUnit_Load(object sender, EventArgs e)
         {
-            if (!string.IsNullOrEmpty(strSuppiyID))
+            if (!string.IsNullOrEmpty(strSupplyID))
             {
-                Model.SupplyUnit model = bll_Supply.GetModel(strSuppiyID);
+                Model.SupplyUnit model = bll_Supply.GetModel(strSupplyID);
                 if (model != null)
                 {
                     txtSupplyName.Text = model.SupplyUnitName;
@@ -64,7 +64,7 @@ namespace ValdaDex
             model.Str4 = "";
             model.Str5 = "";
 
-            if (string.IsNullOrEmpty(strSuppiyID))  //添加
+            if (string.IsNullOrEmpty(strSupplyID))  //添加
             {
                 model.SupplyUnitID = bll_Supply.AutoCreateSn();
                 if (bll_Supply.Add(model) > 0)
@@ -79,12 +79,12 @@ namespace ValdaDex
             }
             else   //修改
             {
-                model.SupplyUnitID = strSuppiyID;
+                model.SupplyUnitID = strSupplyID;
                 if (bll_Supply.Update(model) > 0)
                 {
                     lblInfo.Text = "提示信息：供货单位【" + model.SupplyUnitName + "】修改成功";
                     this.ClearText();
-                    strSuppiyID = null;  //修改完成，再保存即添加
+                    strSupplyID = null;  //修改完成，再保存即添加
                 }
                 else
                 {
