@@ -51,7 +51,7 @@ namespace ValdaDex
         /// Number of identical readings in a row needed before the weight counts as stable. With
         /// the 200 ms default tick, 5 readings is about one second.
         /// </summary>
-        int StedayNumber = 5;//检测次数
+        int SteadyNumber = 5;//检测次数
         /// <summary>
         /// Count of identical readings in a row so far. It starts again at 1 on every change of
         /// value.
@@ -1054,7 +1054,7 @@ namespace ValdaDex
             ValdaDex.Model.CarAccount mode_account;
 
             #region//数据判断
-            // The green marker is only shown after StedayNumber identical readings, so a weight
+            // The green marker is only shown after SteadyNumber identical readings, so a weight
             // can only be taken once the reading has settled.
             if (pbGreen.Visible == false)//判断是否稳定
             {
@@ -1302,11 +1302,11 @@ namespace ValdaDex
                     {
                         Current_SteadyNumber++;
                         //判断当前稳定是否达到设定值
-                        if (Current_SteadyNumber >= StedayNumber)
+                        if (Current_SteadyNumber >= SteadyNumber)
                         {
                             // The count is capped so it cannot grow without limit while the weight
                             // stays still.
-                            Current_SteadyNumber = StedayNumber;
+                            Current_SteadyNumber = SteadyNumber;
                             pbGreen.Visible = true;
                             pbRed.Visible = false;
                         }
@@ -1463,11 +1463,11 @@ namespace ValdaDex
             AlarmInfo();
             zmsharememory.ReadFromMemory();
             txtWeight.Text = zmsharememory.WeightData.ToString();
-            //与串口方式相同：连续 StedayNumber 次读数相同才算稳定
+            //与串口方式相同：连续 SteadyNumber 次读数相同才算稳定
             decimal decWet = (decimal)zmsharememory.WeightData;
-            Current_SteadyNumber = PreviousValue == decWet ? Math.Min(Current_SteadyNumber + 1, StedayNumber) : 1;
+            Current_SteadyNumber = PreviousValue == decWet ? Math.Min(Current_SteadyNumber + 1, SteadyNumber) : 1;
             PreviousValue = decWet;
-            pbGreen.Visible = Current_SteadyNumber >= StedayNumber;
+            pbGreen.Visible = Current_SteadyNumber >= SteadyNumber;
             pbRed.Visible = !pbGreen.Visible;
         }
         #endregion
