@@ -14,7 +14,7 @@ using ScalePassWord = ScaleSvc::ScaleService.frmPassWord;
 namespace ValdaDex.Tests
 {
     /// <summary>
-    /// ScaleService（005）：启动服务读仪表、重量写入共享内存、停止写 0、密码、系统配置
+    /// ScaleService：启动服务读仪表、重量写入共享内存、停止写 0、密码、系统配置
     /// </summary>
     public class ScaleServiceTests
     {

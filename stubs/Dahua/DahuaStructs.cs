@@ -1,4 +1,4 @@
-// Stand-in for the Dahua NetSDK wrapper's struct declarations that 007 names (dhnetsdk.cs, WireLessAlarm.cs) and does not declare; nothing marshals them, so they carry no fields.
+// Stand-in for the Dahua NetSDK wrapper's struct declarations that WireLessAlarm names (dhnetsdk.cs, WireLessAlarm.cs) and does not declare; nothing marshals them, so they carry no fields.
 namespace WireLessAlarmService
 {
     #region 设备属性、网络配置

@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Stand-in for the scale indicator (XK3190-A9 continuous output): a socat pty pair; the indicator side gets a frame of the current weight every 0.1 s.
 # 用法：bash stubs/scale/indicator.sh <重量> [程序端链接]
-# 程序端链接默认 008 输出目录下的 COM1，并在其 DataServices 下再链一个 COM1：
+# 程序端链接默认 ValdaDex 输出目录下的 COM1，并在其 DataServices 下再链一个 COM1：
 # 两个程序的 PortName=COM1 按工作目录解析（start.sh 进入程序目录；ValdaDex 拉起的 ScaleService 沿用 ValdaDex 的目录）。
 # 换重量：对同一链接再运行一次（正在运行的替身每帧重读 <链接>.weight，新运行的只写重量就退出）。
 set -eu
