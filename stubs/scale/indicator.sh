@@ -7,7 +7,7 @@
 set -eu
 out=$(cd "$(dirname "$0")/../.." && pwd)/ValdaDex/bin/Debug/net48
 link=${2:-$out/COM1}
-echo "$1" > "$link.weight"
+echo "$1" > "$link.weight.$$"; mv -f "$link.weight.$$" "$link.weight"
 exec 9> "$link.lock"
 flock -n 9 || exit 0
 [ -n "${2:-}" ] || ln -sfn "$link" "$out/DataServices/COM1"
